@@ -722,7 +722,7 @@ namespace 字幕君 {
                 }
             }
         }
-        [DllImport("kernel32", CharSet = CharSet.Auto, SetLastError = true)]
+        [DllImport("kernel32", CharSet = CharSet.Unicode, SetLastError = true)]
         static extern int LCMapString(int locale, int dwMapFlags, string lpSrcStr, int cchSrc, [Out] string lpDestStr, int cchDest);
         public static string 簡化(string argSource) {
             string text = new string(' ', argSource.Length);
