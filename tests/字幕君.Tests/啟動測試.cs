@@ -9,8 +9,8 @@ namespace 字幕君.Tests
         {
             主表單 主視窗 = 程式.開啟();
             Assert.True(主視窗.Visible);
-            Assert.True(程式.欄位<System.Windows.Forms.Panel>(主視窗, "面板_字幕列表").Visible);
-            Assert.False(程式.欄位<System.Windows.Forms.Panel>(主視窗, "面板_預覽內容").Visible);
+            Assert.True(主視窗.IsHandleCreated);
+            Assert.True(程式.啟動時顯示字幕列表);
         }
     }
 }

@@ -15,6 +15,7 @@ namespace 字幕君.Tests
     static class 程式
     {
         static 主表單 主視窗;
+        public static bool 啟動時顯示字幕列表;
 
         //主表單只能開啟一次(防止程式重複執行)，每個測試前清空列表與預覽
         public static 主表單 開啟()
@@ -24,6 +25,7 @@ namespace 字幕君.Tests
                 主視窗 = new 主表單();
                 主視窗.Show();
                 Application.DoEvents();
+                啟動時顯示字幕列表 = 欄位<Panel>(主視窗, "面板_字幕列表").Visible && !欄位<Panel>(主視窗, "面板_預覽內容").Visible;
             }
             主視窗.列表_字幕檔案.Items.Clear();
             主視窗.列表_字典檔案.Items.Clear();
@@ -77,6 +79,57 @@ namespace 字幕君.Tests
             try { 動作(); }
             finally { 計時器.Dispose(); }
             return 訊息;
+        }
+
+        public const string 範例字幕 = @"[Script Info]
+Title: 測試標題
+Original Script: 原作者
+Original Translation: 翻譯者
+Original Editing: 校對者
+Original Timing: 時軸者
+Script Updated By: 優化者
+ScriptType: v4.00+
+Timer: 100.0000
+PlayResX: 1920
+PlayResY: 1080
+PlayDepth: 0
+WrapStyle: 2
+Collisions: Reverse
+YCbCr Matrix: TV.709
+ScaledBorderAndShadow: yes
+
+[V4+ Styles]
+Format: Name, Fontname, Fontsize, PrimaryColour, SecondaryColour, OutlineColour, BackColour, Bold, Italic, Underline, StrikeOut, ScaleX, ScaleY, Spacing, Angle, BorderStyle, Outline, Shadow, Alignment, MarginL, MarginR, MarginV, Encoding
+Style: Default,Arial,60,&H00FFFFFF,&H000000FF,&H00000000,&H00000000,0,0,0,0,100,100,0,0,1,2,2,2,10,10,10,1
+Style: jp,MS Gothic,50,&H00FFFFFF,&H000000FF,&H00000000,&H00000000,-1,0,0,0,100,100,0,0,1,2,2,8,10,10,10,128
+
+[Events]
+Format: Layer, Start, End, Style, Name, MarginL, MarginR, MarginV, Effect, Text
+Dialogue: 0,0:00:01.00,0:00:03.00,Default,,0,0,0,,你好，世界, 123
+Dialogue: 0,0:00:04.00,0:00:06.00,jp,,0,0,0,,你好
+Comment: 1,0:00:07.00,0:00:09.00,Default,小明,1,2,3,Fade,註解";
+
+        //在資料夾中列出一個範例字幕(可換內容)並建立副本，傳回副本路徑
+        public static string 列出並建立副本(主表單 主視窗, string 內容 = 範例字幕, string 檔案名稱 = "範例.ass")
+        {
+            string 資料夾 = 新資料夾();
+            寫入字幕(資料夾, 檔案名稱, 內容);
+            檔案處理.字幕列表_新增項目(資料夾, 檔案名稱);
+            點選(主視窗, "選單_字幕列表_建立副本");
+            return Path.Combine(Properties.Settings.Default.設定_暫存資料夾, 檔案名稱);
+        }
+
+        //預覽字幕列表的第 n 個檔案
+        public static void 預覽(主表單 主視窗, int 編號 = 0)
+        {
+            主視窗.列表_字幕檔案.SelectedIndices.Clear();
+            主視窗.列表_字幕檔案.Items[編號].Selected = true;
+            點選(主視窗, "選單_執行_預覽內容");
+        }
+
+        public static string[] 預覽行(主表單 主視窗)
+        {
+            return 主視窗.列表_字幕內容.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
         }
 
         //在資料夾中寫一個 .ass 檔案
