@@ -1042,7 +1042,7 @@ namespace 字幕君 {
                 return;
             }
             按鈕_預覽內容_Click(sender, e);
-            foreach(ListViewItem listViewItem in 列表_字幕內容.Items) {
+            foreach(ListViewItem listViewItem in new System.Collections.ArrayList(列表_字幕內容.Items)) {
                 if(listViewItem.Selected) {
                     列表_字幕內容.Items.Remove(listViewItem);
                 }
@@ -1507,7 +1507,7 @@ namespace 字幕君 {
                 return;
             }
             列表.Focus();
-            foreach(ListViewItem listViewItem in 列表.Items) {
+            foreach(ListViewItem listViewItem in new System.Collections.ArrayList(列表.Items)) {
                 if(listViewItem.Selected) {
                     列表.Items.Remove(listViewItem);
                 }

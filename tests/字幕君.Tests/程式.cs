@@ -132,6 +132,21 @@ Comment: 1,0:00:07.00,0:00:09.00,Default,小明,1,2,3,Fade,註解";
             return 主視窗.列表_字幕內容.Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(s => s.Text))).ToArray();
         }
 
+        //把檔案拖放到列表上
+        public static void 拖放(Control 列表, params string[] 路徑)
+        {
+            DragEventArgs 參數 = new DragEventArgs(new DataObject(DataFormats.FileDrop, 路徑), 0, 0, 0, DragDropEffects.All, DragDropEffects.All);
+            typeof(Control).GetMethod("OnDragDrop", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(列表, new object[] { 參數 });
+        }
+
+        //如選單般開始替換，等它的執行緒結束
+        public static void 開始替換(主表單 主視窗)
+        {
+            點選(主視窗, "選單_執行_開始替換");
+            while (欄位<System.Threading.Thread>(主視窗, "開始替換執行緒").IsAlive)
+                Application.DoEvents();
+        }
+
         //在資料夾中寫一個 .ass 檔案
         public static string 寫入字幕(string 資料夾, string 檔案名稱, string 內容, Encoding 編碼 = null)
         {
