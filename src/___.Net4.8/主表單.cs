@@ -860,6 +860,7 @@ namespace 字幕君 {
             }
             if(this.文字_腳本樣式.Text.Equals("")) {
                 MessageBox.Show("腳本樣式不可為空。", "提示訊息");
+                return;
             }
             if(MessageBox.Show("腳本訊息與腳本樣式將會一鍵覆寫至\n所有的副本檔案中，您確定要執行嗎？", "提示視窗", MessageBoxButtons.OKCancel, MessageBoxIcon.None) == DialogResult.Cancel) {
                 return;
