@@ -27,6 +27,8 @@ namespace 字幕君.Tests
                 Application.DoEvents();
                 啟動時顯示字幕列表 = 欄位<Panel>(主視窗, "面板_字幕列表").Visible && !欄位<Panel>(主視窗, "面板_預覽內容").Visible;
             }
+            new 檔案處理(主視窗);
+            new 字幕格式分析(主視窗);
             主視窗.列表_字幕檔案.Items.Clear();
             主視窗.列表_字典檔案.Items.Clear();
             主視窗.列表_字幕內容.Items.Clear();
@@ -58,26 +60,33 @@ namespace 字幕君.Tests
                 typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(元件, new object[] { EventArgs.Empty });
         }
 
-        //執行動作，途中開啟的訊息方塊按下確定並記下文字，其它對話框交給操作後關閉
+        //執行動作，途中開啟的訊息方塊按下確定並記下文字，其它對話框交給操作(其中的例外在動作後拋出)後關閉
         public static List<string> 對話(Action 動作, Action<Form> 操作 = null)
         {
             List<string> 訊息 = new List<string>();
+            HashSet<Form> 已處理 = new HashSet<Form>();
+            Exception 例外 = null;
             Timer 計時器 = new Timer { Interval = 50 };
             計時器.Tick += (s, e) =>
             {
-                foreach (Form 視窗 in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToArray())
+                foreach (Form 視窗 in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !已處理.Contains(f)).ToArray())
                 {
+                    已處理.Add(視窗);
                     FieldInfo 文字 = 視窗.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
                     if (文字 != null)
                         訊息.Add((string)文字.GetValue(視窗));
                     else
-                        操作?.Invoke(視窗);
-                    視窗.DialogResult = DialogResult.OK;
+                        try { 操作?.Invoke(視窗); }
+                        catch (Exception 錯誤) { 例外 = 錯誤; }
+                    if (!視窗.IsDisposed)
+                        視窗.DialogResult = DialogResult.OK;
                 }
             };
             計時器.Start();
             try { 動作(); }
             finally { 計時器.Dispose(); }
+            if (例外 != null)
+                throw new Exception("對話框中的操作失敗", 例外);
             return 訊息;
         }
 
