@@ -242,36 +242,6 @@ namespace 字幕君 {
                 MaximizedBounds = Screen.PrimaryScreen.WorkingArea;
                 WindowState = FormWindowState.Maximized;
             }
-            標籤_程式名稱.Left = (Width / 2) - (標籤_程式名稱.Width / 2);
-            面板_字幕列表.Width = 視窗尺寸.改變尺寸_寬(Width, 22);
-            面板_字幕列表.Height = 視窗尺寸.改變尺寸_高(Height, 120);
-            面板_字幕列表.Refresh();
-            列表_字幕檔案.Width = 視窗尺寸.改變尺寸_寬(面板_字幕列表.Width, 30);
-            列表_字幕檔案.Height = 視窗尺寸.改變尺寸_高(面板_字幕列表.Height, 30);
-            列表_字幕檔案.Columns[1].Width = 視窗尺寸.改變尺寸_列表欄位寬(列表_字幕檔案.Width, 230, 2);
-            列表_字幕檔案.Columns[2].Width = 視窗尺寸.改變尺寸_列表欄位寬(列表_字幕檔案.Width, 230, 2);
-            面板_字典列表.Width = 視窗尺寸.改變尺寸_寬(Width, 22);
-            面板_字典列表.Height = 視窗尺寸.改變尺寸_高(Height, 120);
-            面板_字典列表.Refresh();
-            列表_字典檔案.Width = 視窗尺寸.改變尺寸_寬(面板_字典列表.Width, 30);
-            列表_字典檔案.Height = 視窗尺寸.改變尺寸_高(面板_字典列表.Height, 30);
-            列表_字典檔案.Columns[1].Width = 視窗尺寸.改變尺寸_列表欄位寬(列表_字典檔案.Width, 60, 2);
-            列表_字典檔案.Columns[2].Width = 視窗尺寸.改變尺寸_列表欄位寬(列表_字典檔案.Width, 60, 2);
-            面板_預覽內容.Width = 視窗尺寸.改變尺寸_寬(Width, 22);
-            面板_預覽內容.Height = 視窗尺寸.改變尺寸_高(Height, 120);
-            面板_預覽內容.Refresh();
-            群組_腳本風格.Width = 視窗尺寸.改變尺寸_寬(面板_預覽內容.Width, 398);
-            文字_腳本格式.Width = 視窗尺寸.改變尺寸_寬(群組_腳本風格.Width, 95);
-            文字_腳本樣式.Width = 視窗尺寸.改變尺寸_寬(群組_腳本風格.Width, 95);
-            列表_字幕內容.Width = 視窗尺寸.改變尺寸_寬(面板_預覽內容.Width, 23);
-            列表_字幕內容.Height = 視窗尺寸.改變尺寸_高(面板_預覽內容.Height, 337);
-            面板_字串編輯.Top = 列表_字幕內容.Top + 列表_字幕內容.Height;
-            面板_字串編輯.Width = 視窗尺寸.改變尺寸_寬(面板_預覽內容.Width, 20);
-            列表_字幕內容.Columns[11].Width = 視窗尺寸.改變尺寸_列表欄位寬(列表_字幕內容.Width, 801, 1);
-            面板_字串編輯.Refresh();
-            文字_字串.Width = 視窗尺寸.改變尺寸_寬(面板_字串編輯.Width - 128, 761);
-            文字_字串.Refresh();
-            標籤_修改按鈕.Left = 文字_字串.Left + 文字_字串.Width + 6;
         }
         private void 圖片方塊_最大化_MouseEnter(object sender, EventArgs e) {
             this.圖片方塊_最大化.Image = Resources.最大化;
@@ -1598,6 +1568,39 @@ namespace 字幕君 {
                 } catch {
                 }
             }
+            if(WindowState == FormWindowState.Minimized) {
+                return;
+            }
+            標籤_程式名稱.Left = (Width / 2) - (標籤_程式名稱.Width / 2);
+            面板_字幕列表.Width = 視窗尺寸.改變尺寸_寬(Width, 22);
+            面板_字幕列表.Height = 視窗尺寸.改變尺寸_高(Height, 120);
+            面板_字幕列表.Refresh();
+            列表_字幕檔案.Width = 視窗尺寸.改變尺寸_寬(面板_字幕列表.Width, 30);
+            列表_字幕檔案.Height = 視窗尺寸.改變尺寸_高(面板_字幕列表.Height, 30);
+            列表_字幕檔案.Columns[1].Width = 視窗尺寸.改變尺寸_列表欄位寬(列表_字幕檔案.Width, 230, 2);
+            列表_字幕檔案.Columns[2].Width = 視窗尺寸.改變尺寸_列表欄位寬(列表_字幕檔案.Width, 230, 2);
+            面板_字典列表.Width = 視窗尺寸.改變尺寸_寬(Width, 22);
+            面板_字典列表.Height = 視窗尺寸.改變尺寸_高(Height, 120);
+            面板_字典列表.Refresh();
+            列表_字典檔案.Width = 視窗尺寸.改變尺寸_寬(面板_字典列表.Width, 30);
+            列表_字典檔案.Height = 視窗尺寸.改變尺寸_高(面板_字典列表.Height, 30);
+            列表_字典檔案.Columns[1].Width = 視窗尺寸.改變尺寸_列表欄位寬(列表_字典檔案.Width, 60, 2);
+            列表_字典檔案.Columns[2].Width = 視窗尺寸.改變尺寸_列表欄位寬(列表_字典檔案.Width, 60, 2);
+            面板_預覽內容.Width = 視窗尺寸.改變尺寸_寬(Width, 22);
+            面板_預覽內容.Height = 視窗尺寸.改變尺寸_高(Height, 120);
+            面板_預覽內容.Refresh();
+            群組_腳本風格.Width = 視窗尺寸.改變尺寸_寬(面板_預覽內容.Width, 398);
+            文字_腳本格式.Width = 視窗尺寸.改變尺寸_寬(群組_腳本風格.Width, 95);
+            文字_腳本樣式.Width = 視窗尺寸.改變尺寸_寬(群組_腳本風格.Width, 95);
+            列表_字幕內容.Width = 視窗尺寸.改變尺寸_寬(面板_預覽內容.Width, 23);
+            列表_字幕內容.Height = 視窗尺寸.改變尺寸_高(面板_預覽內容.Height, 337);
+            面板_字串編輯.Top = 列表_字幕內容.Top + 列表_字幕內容.Height;
+            面板_字串編輯.Width = 視窗尺寸.改變尺寸_寬(面板_預覽內容.Width, 20);
+            列表_字幕內容.Columns[11].Width = 視窗尺寸.改變尺寸_列表欄位寬(列表_字幕內容.Width, 801, 1);
+            面板_字串編輯.Refresh();
+            文字_字串.Width = 視窗尺寸.改變尺寸_寬(面板_字串編輯.Width - 128, 761);
+            文字_字串.Refresh();
+            標籤_修改按鈕.Left = 文字_字串.Left + 文字_字串.Width + 6;
         }
         protected override void Dispose(bool disposing) {
             if(disposing && components != null) {
