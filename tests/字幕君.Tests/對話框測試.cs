@@ -108,7 +108,9 @@ namespace 字幕君.Tests
                 程式.欄位<TextBox>(偏好, "文字_暫存資料夾").Text = 新資料夾;
                 程式.欄位<TextBox>(偏好, "文字_迴避樣式").Text = "Default";
                 程式.點選(偏好, "標籤_套用按鈕");
+                程式.點選(偏好, "圖片方塊_關閉");
             });
+            Assert.True(主視窗.Enabled);
             Assert.Equal(舊資料夾, 顯示的資料夾);
             Assert.Equal("jp,日文", 顯示的樣式);
             Assert.False(點一次後);
@@ -158,7 +160,9 @@ namespace 字幕君.Tests
                     顯示[i] = string.Join(",", 面板.Where(p => 程式.欄位<Panel>(關於, p).Visible));
                 }
                 版本日誌 = 程式.欄位<RichTextBox>(關於, "文字_版本日誌").Text;
+                程式.點選(關於, "圖片方塊_關閉");
             });
+            Assert.True(主視窗.Enabled);
             Assert.Equal(面板, 顯示);
             Assert.StartsWith("字幕君", 版本日誌);
         }

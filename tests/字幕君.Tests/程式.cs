@@ -78,7 +78,7 @@ namespace 字幕君.Tests
                     else
                         try { 操作?.Invoke(視窗); }
                         catch (Exception 錯誤) { 例外 = 錯誤; }
-                    if (!視窗.IsDisposed)
+                    if (!視窗.IsDisposed && 視窗.Visible)
                         視窗.DialogResult = DialogResult.OK;
                 }
             };

@@ -95,7 +95,7 @@ namespace 字幕君
         }
         private void 圖片方塊_關閉_Click(object sender, EventArgs e)
         {
-            Hide();
+            Close();
         }
 
         private void 圖片方塊_關閉_MouseEnter(object sender, EventArgs e)
