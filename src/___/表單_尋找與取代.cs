@@ -102,9 +102,9 @@ namespace 字幕君
 
         private void 圖片方塊_關閉_Click(object sender, EventArgs e)
         {
-			主表單.事件_尋找與取代_視窗關閉();
-
             Close();
+
+			主表單.事件_尋找與取代_視窗關閉();
         }
 
         private void 圖片方塊_關閉_MouseEnter(object sender, EventArgs e)

@@ -66,6 +66,7 @@ namespace 字幕君.Tests
                 Thread.Sleep(50);
                 尋找 = 程式.欄位<表單_尋找與取代>(主視窗, "尋找與取代");
             }
+            Assert.False(主視窗.Enabled);
             ToolStripStatusLabel 狀態 = 程式.欄位<ToolStripStatusLabel>(尋找, "狀態列訊息");
             ListView 列表 = 主視窗.列表_字幕內容;
 
@@ -87,8 +88,14 @@ namespace 字幕君.Tests
             Assert.Equal("您好 您好", 列表.Items[2].SubItems[11].Text);
             程式.點選(尋找, "標籤_清除標記按鈕");
             Assert.DoesNotContain(列表.Items.Cast<ListViewItem>(), i => i.BackColor == Color.FromArgb(255, 200, 200));
-            程式.點選(尋找, "圖片方塊_關閉");
+            尋找.Invoke(new Action(() => 程式.點選(尋找, "圖片方塊_關閉")));   //如使用者的點選，在對話框自己的執行緒
+            for (int i = 0; i < 20; i++)
+            {
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
             Assert.True(尋找.IsDisposed);
+            Assert.True(主視窗.Enabled);
         }
 
         [Fact]

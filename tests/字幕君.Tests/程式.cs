@@ -64,7 +64,7 @@ namespace 字幕君.Tests
         public static List<string> 對話(Action 動作, Action<Form> 操作 = null)
         {
             List<string> 訊息 = new List<string>();
-            HashSet<Form> 已處理 = new HashSet<Form>();
+            HashSet<Form> 已處理 = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Exception 例外 = null;
             Timer 計時器 = new Timer { Interval = 50 };
             計時器.Tick += (s, e) =>
