@@ -55,6 +55,10 @@ namespace 字幕君.Tests
             string 副本 = 程式.列出並建立副本(主視窗);
             Assert.Equal(程式.範例字幕, File.ReadAllText(副本));
             Assert.Equal("已建立副本。", 主視窗.狀態列_狀態訊息.Text);
+
+            Properties.Settings.Default.設定_暫存資料夾 = "";
+            using (new 主表單())
+                Assert.Equal(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + @"\字幕君", Properties.Settings.Default.設定_暫存資料夾);
         }
 
         [Fact]
