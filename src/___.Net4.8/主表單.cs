@@ -438,7 +438,7 @@ namespace 字幕君 {
                             '\n'
                         });
                         foreach(string text in array) {
-                            if(!text.Equals("") && text.IndexOf("//", 0, 2) == -1) {
+                            if(!text.Equals("") && !text.StartsWith("//")) {
                                 num++;
                                 string[] array2 = text.Split(new char[] {
                                     '；'
@@ -774,7 +774,7 @@ namespace 字幕君 {
                         '\n'
                     });
                     foreach(string text3 in array2) {
-                        if(!text3.Equals("") && text3.IndexOf("//", 0, 2) == -1) {
+                        if(!text3.Equals("") && !text3.StartsWith("//")) {
                             num++;
                             string[] array3 = text3.Split(new char[] {
                                 '；'
@@ -1547,7 +1547,7 @@ namespace 字幕君 {
                     if(text3.Equals(string.Empty)) {
                         text3 = "零";
                     }
-                    str = Regex.Replace(str, text2, text3);
+                    str = Regex.Replace(str, "(?<![0-9])" + text2 + "(?![0-9])(?![^{]*})", text3);
                 }
             }
             return str;

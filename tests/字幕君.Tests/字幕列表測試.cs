@@ -87,7 +87,7 @@ namespace 字幕君.Tests
             主表單 主視窗 = 程式.開啟();
             string 資料夾 = 程式.新資料夾();
             string 字典 = Path.Combine(資料夾, "字典.txt");
-            File.WriteAllText(字典, "你好；您好\r\n\r\n// 註解\r\n世界；地球\r\n");
+            File.WriteAllText(字典, "你好；您好\r\n\r\n// 註解\r\n世界；地球\r\n \r\n");
             程式.拖放(主視窗.列表_字典檔案, 字典, 程式.寫入字幕(資料夾, "a.ass", "你好；您好"));
             Assert.Equal(new[] { "001|你好|您好", "002|世界|地球" }, 列表行(主視窗.列表_字典檔案));
         }
@@ -133,10 +133,11 @@ namespace 字幕君.Tests
         public void 數字轉中文小寫_事件字串的數字變中文並存入副本_迴避樣式不動()
         {
             主表單 主視窗 = 程式.開啟();
-            string 副本 = 程式.列出並建立副本(主視窗, 程式.範例字幕.Replace("你好，世界, 123", "第12集共105話").Replace(",,你好", ",,第12集"));
+            string 副本 = 程式.列出並建立副本(主視窗, 程式.範例字幕.Replace("你好，世界, 123", "第1集共12集共105話\nDialogue: 0,0:00:02.00,0:00:03.00,Default,,0,0,0,,{\\pos(100,540)}第1集").Replace(",,你好", ",,第12集"));
             程式.點選(主視窗, "選單_數字轉中文小寫");
             string[] 行 = File.ReadAllLines(副本);
-            Assert.Contains("Dialogue: 0,0:00:01.00,0:00:03.00,Default,,0,0,0,,第十二集共一百零五話", 行);
+            Assert.Contains("Dialogue: 0,0:00:01.00,0:00:03.00,Default,,0,0,0,,第一集共十二集共一百零五話", 行);
+            Assert.Contains("Dialogue: 0,0:00:02.00,0:00:03.00,Default,,0,0,0,,{\\pos(100,540)}第一集", 行);
             Assert.Contains("Dialogue: 0,0:00:04.00,0:00:06.00,jp,,0,0,0,,第12集", 行);
         }
 
