@@ -71,22 +71,28 @@ namespace 字幕君.Tests
             ListView 列表 = 主視窗.列表_字幕內容;
 
             Assert.Equal(new[] { "尚未輸入要尋找的關鍵字。" }, 程式.對話(() => 程式.點選(尋找, "標籤_找下一個按鈕")));
-            尋找.文字_尋找內容.Text = "你好";
-            尋找.核取_變色標記.Checked = true;
-            程式.點選(尋找, "標籤_找下一個按鈕");
+            尋找.Invoke(new Action(() =>   //如使用者的輸入與點選，在對話框自己的執行緒
+            {
+                尋找.文字_尋找內容.Text = "你好";
+                尋找.核取_變色標記.Checked = true;
+                程式.點選(尋找, "標籤_找下一個按鈕");
+            }));
             Assert.Equal("已搜尋到底了，現在位置：1/3", 狀態.Text);
             Assert.Equal(new[] { 0 }, 列表.SelectedIndices.Cast<int>());
             Assert.Equal(3, 列表.Items.Cast<ListViewItem>().Count(i => i.BackColor == Color.FromArgb(255, 200, 200)));
-            程式.點選(尋找, "標籤_找下一個按鈕");
+            尋找.Invoke(new Action(() => 程式.點選(尋找, "標籤_找下一個按鈕")));
             Assert.Equal(new[] { 1 }, 列表.SelectedIndices.Cast<int>());
 
-            尋找.文字_取代文字.Text = "您好";
-            程式.點選(尋找, "標籤_取代按鈕");
+            尋找.Invoke(new Action(() =>
+            {
+                尋找.文字_取代文字.Text = "您好";
+                程式.點選(尋找, "標籤_取代按鈕");
+            }));
             Assert.Equal("您好", 列表.Items[1].SubItems[11].Text);
-            程式.點選(尋找, "標籤_全部取代按鈕");
+            尋找.Invoke(new Action(() => 程式.點選(尋找, "標籤_全部取代按鈕")));
             Assert.Equal("全部取代：取代了 2 個字串，在整個預覽內容中。", 狀態.Text);
             Assert.Equal("您好 您好", 列表.Items[2].SubItems[11].Text);
-            程式.點選(尋找, "標籤_清除標記按鈕");
+            尋找.Invoke(new Action(() => 程式.點選(尋找, "標籤_清除標記按鈕")));
             Assert.DoesNotContain(列表.Items.Cast<ListViewItem>(), i => i.BackColor == Color.FromArgb(255, 200, 200));
             尋找.Invoke(new Action(() => 程式.點選(尋找, "圖片方塊_關閉")));   //如使用者的點選，在對話框自己的執行緒
             for (int i = 0; i < 20; i++)
