@@ -16,7 +16,8 @@ namespace 字幕君
             //尚未選擇欄位時，保持原本的順序
             if (Order == SortOrder.None)
                 return 項目X.Index.CompareTo(項目Y.Index);
-            int 結果 = string.Compare(項目X.SubItems[SortColumn].Text, 項目Y.SubItems[SortColumn].Text);
+            //數字欄位(行號、圖層、邊界)依數值排序
+            int 結果 = int.TryParse(項目X.SubItems[SortColumn].Text, out int 數字X) && int.TryParse(項目Y.SubItems[SortColumn].Text, out int 數字Y) ? 數字X.CompareTo(數字Y) : string.Compare(項目X.SubItems[SortColumn].Text, 項目Y.SubItems[SortColumn].Text);
             return Order == SortOrder.Descending ? -結果 : 結果;
         }
     }

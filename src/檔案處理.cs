@@ -26,7 +26,7 @@ namespace 字幕君
         public static string 檔案編碼(FileInfo 檔案_完整路徑)
         {
             檔案_編碼 = "其它編碼";
-            FileStream fs = 檔案_完整路徑.Open(FileMode.Open, FileAccess.ReadWrite,FileShare.Read);
+            FileStream fs = 檔案_完整路徑.Open(FileMode.Open, FileAccess.Read,FileShare.ReadWrite);
             int 檔案_編碼值 = fs.ReadByte();
             if(檔案_編碼值 == 239)
             {              

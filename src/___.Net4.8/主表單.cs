@@ -21,6 +21,7 @@ namespace 字幕君 {
         private const int CS_DropSHADOW = 0x20000;
         private const int GCL_STYLE = -26;
         private Thread 開始替換執行緒;
+        private string 預覽檔案;
         private const int LocaleSystemDefault = 2048;
         private const int LcmapSimplifiedChinese = 33554432;
         private const int LcmapTraditionalChinese = 67108864;
@@ -454,7 +455,7 @@ namespace 字幕君 {
             }
         }
         private void 選單_檔案_儲存預覽內容_Click(object sender, EventArgs e) {
-            string text = Settings.Default.設定_暫存資料夾 + @"\" + this.列表_字幕檔案.SelectedItems[0].SubItems[2].Text;
+            string text = this.預覽檔案;
             try {
                 StreamWriter streamWriter = new StreamWriter(text, false, Encoding.GetEncoding("UTF-8"));
                 streamWriter.WriteLine("[Script Info]");
@@ -664,6 +665,10 @@ namespace 字幕君 {
             表單_偏好設定 form = new 表單_偏好設定();
             for(int i = 0; i <= 列表_字幕檔案.Items.Count - 1; i++) {
                 string text = Settings.Default.設定_暫存資料夾 + @"\" + 列表_字幕檔案.Items[i].SubItems[2].Text;
+                if(!檔案處理.判斷字幕檔案是否存在(text)) {
+                    this.狀態列_狀態訊息.Text = "編號：" + 列表_字幕檔案.Items[i].SubItems[0].Text + " 尚未建立副本，請先建立副本再轉換。";
+                    return;
+                }
                 StreamReader streamReader = new StreamReader(text, Encoding.UTF8);
                 MemoryStream memoryStream = new MemoryStream();
                 StreamWriter streamWriter = new StreamWriter(memoryStream, Encoding.UTF8);
@@ -839,6 +844,10 @@ namespace 字幕君 {
             int num;
             for(int i = 0; i <= 列表_字幕檔案.Items.Count - 1; i = num) {
                 string text = Settings.Default.設定_暫存資料夾 + @"\" + 列表_字幕檔案.Items[i].SubItems[2].Text;
+                if(!檔案處理.判斷字幕檔案是否存在(text)) {
+                    this.狀態列_狀態訊息.Text = "編號：" + 列表_字幕檔案.Items[i].SubItems[0].Text + " 尚未建立副本，請先建立副本再覆寫。";
+                    return;
+                }
                 StreamReader streamReader = new StreamReader(text, Encoding.UTF8);
                 MemoryStream memoryStream = new MemoryStream();
                 StreamWriter streamWriter = new StreamWriter(memoryStream, Encoding.UTF8);
@@ -1305,7 +1314,7 @@ namespace 字幕君 {
             }
         }
         public void 選單_執行_開始替換_Click(object sender, EventArgs e) {
-            this.開始替換執行緒 = new Thread(執行替換處理);
+            this.開始替換執行緒 = new Thread(() => Invoke(new Action(執行替換處理)));
             this.開始替換執行緒.Start();
         }
         public bool 搜尋關鍵字(string 關鍵字, string 檔案路徑) {
@@ -1401,6 +1410,7 @@ namespace 字幕君 {
             string text = Settings.Default.設定_暫存資料夾;
             string text2 = this.列表_字幕檔案.SelectedItems[0].SubItems[2].Text;
             string text3 = text + @"\" + text2;
+            this.預覽檔案 = text3;
             if(檔案處理.判斷字幕檔案是否存在(text3)) {
                 字幕格式分析.讀取字幕格式(text3);
                 字幕格式分析.預覽內容時變色處理();
@@ -1428,6 +1438,9 @@ namespace 字幕君 {
             }
             for(int i = 0; i <= 列表_字幕檔案.SelectedItems.Count - 1; i++) {
                 string sourceFileName = Settings.Default.設定_暫存資料夾 + @"\" + this.列表_字幕檔案.SelectedItems[i].SubItems[2].Text;
+                if(!檔案處理.判斷字幕檔案是否存在(sourceFileName)) {
+                    continue;
+                }
                 string text = this.列表_字幕檔案.SelectedItems[i].SubItems[1].Text + @"\" + this.列表_字幕檔案.SelectedItems[i].SubItems[2].Text;
                 File.Copy(sourceFileName, text, true);
                 File.Delete(sourceFileName);
@@ -1440,6 +1453,9 @@ namespace 字幕君 {
             }
             for(int i = 0; i <= 列表_字幕檔案.Items.Count - 1; i++) {
                 string sourceFileName = Settings.Default.設定_暫存資料夾 + @"\" + 列表_字幕檔案.Items[i].SubItems[2].Text;
+                if(!檔案處理.判斷字幕檔案是否存在(sourceFileName)) {
+                    continue;
+                }
                 string text = this.列表_字幕檔案.Items[i].SubItems[1].Text + @"\" + this.列表_字幕檔案.Items[i].SubItems[2].Text;
                 File.Copy(sourceFileName, text, true);
                 File.Delete(sourceFileName);

@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using 字幕君.Properties;
 
@@ -179,6 +180,12 @@ namespace 字幕君
             return 文字;
         }
 
+        //依區分大小寫的設定取代關鍵字
+        private string 取代處理(string 字串)
+        {
+            return Regex.Replace(字串, Regex.Escape(文字_尋找內容.Text), 文字_取代文字.Text.Replace("$", "$$"), 核取_區分大小寫.Checked ? RegexOptions.None : RegexOptions.IgnoreCase);
+        }
+
         private bool 忽略註解處理(int i)
         {
             if (核取_忽略註解.Checked)
@@ -343,9 +350,9 @@ namespace 字幕君
             狀態列訊息.Text = "";
             狀態列訊息.ForeColor = Color.Black;
 
-            if (主表單.列表_字幕內容.SelectedItems.Count == 1)
+            if (主表單.列表_字幕內容.SelectedItems.Count == 1 && 區分大小寫處理(主表單.列表_字幕內容.SelectedItems[0].SubItems[11].Text).IndexOf(區分大小寫處理(文字_尋找內容.Text)) != -1)
             {
-                主表單.列表_字幕內容.SelectedItems[0].SubItems[11].Text = 主表單.列表_字幕內容.SelectedItems[0].SubItems[11].Text.Replace(文字_尋找內容.Text, 文字_取代文字.Text);
+                主表單.列表_字幕內容.SelectedItems[0].SubItems[11].Text = 取代處理(主表單.列表_字幕內容.SelectedItems[0].SubItems[11].Text);
                 主表單.文字_字串.Text = 主表單.列表_字幕內容.SelectedItems[0].SubItems[11].Text;
                 if (停留位置 != 1)
                 {
@@ -390,7 +397,7 @@ namespace 字幕君
                         if (搜尋目標.IndexOf(搜尋字串) != -1)
                         {
                             文字計數 += 1;
-                            主表單.列表_字幕內容.SelectedItems[i].SubItems[11].Text = 主表單.列表_字幕內容.SelectedItems[i].SubItems[11].Text.Replace(文字_尋找內容.Text, 文字_取代文字.Text);
+                            主表單.列表_字幕內容.SelectedItems[i].SubItems[11].Text = 取代處理(主表單.列表_字幕內容.SelectedItems[i].SubItems[11].Text);
                         }
                         if (i == 主表單.列表_字幕內容.SelectedItems.Count - 1)
                         {
@@ -412,7 +419,7 @@ namespace 字幕君
                         if (搜尋目標.IndexOf(搜尋字串) != -1)
                         {
                             文字計數 += 1;
-                            主表單.列表_字幕內容.Items[X].SubItems[11].Text = 主表單.列表_字幕內容.Items[X].SubItems[11].Text.Replace(文字_尋找內容.Text, 文字_取代文字.Text);
+                            主表單.列表_字幕內容.Items[X].SubItems[11].Text = 取代處理(主表單.列表_字幕內容.Items[X].SubItems[11].Text);
                         }
                         if (X == 主表單.列表_字幕內容.Items.Count - 1)
                         {

@@ -363,6 +363,11 @@ namespace 字幕君
             // 
             this.數值_垂直縮放.Font = new System.Drawing.Font("細明體", 9.4F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.數值_垂直縮放.Location = new System.Drawing.Point(74, 47);
+            this.數值_垂直縮放.Maximum = new decimal(new int[] {
+            500,
+            0,
+            0,
+            0});
             this.數值_垂直縮放.Name = "數值_垂直縮放";
             this.數值_垂直縮放.Size = new System.Drawing.Size(56, 23);
             this.數值_垂直縮放.TabIndex = 45;
@@ -376,6 +381,11 @@ namespace 字幕君
             // 
             this.數值_水平縮放.Font = new System.Drawing.Font("細明體", 9.4F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(136)));
             this.數值_水平縮放.Location = new System.Drawing.Point(74, 16);
+            this.數值_水平縮放.Maximum = new decimal(new int[] {
+            500,
+            0,
+            0,
+            0});
             this.數值_水平縮放.Name = "數值_水平縮放";
             this.數值_水平縮放.Size = new System.Drawing.Size(56, 23);
             this.數值_水平縮放.TabIndex = 4;

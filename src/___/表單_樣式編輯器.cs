@@ -192,37 +192,44 @@ namespace 字幕君
                 return;
             }
 
-            if (主表單.文字_腳本樣式.Text != "")
+            try
             {
-                string[] selectedItem = 主表單.文字_腳本樣式.Lines[清單_樣式名稱.SelectedIndex].Split(',');
+                if (主表單.文字_腳本樣式.Text != "")
+                {
+                    string[] selectedItem = 主表單.文字_腳本樣式.Lines[清單_樣式名稱.SelectedIndex].Split(',');
 
-                文字_樣式名稱.Text = selectedItem[0];
-                文字_字型.Text = selectedItem[1];
-                數值_字型大小.Value = decimal.Parse(selectedItem[2]);
-                文字_主要顏色.Text = selectedItem[3];
-                標籤_主要預覽.BackColor = ASS顏色轉RBG(selectedItem[3]);
-                文字_次要顏色.Text = selectedItem[4];
-                標籤_次要預覽.BackColor = ASS顏色轉RBG(selectedItem[4]);
-                文字_輪廓顏色.Text = selectedItem[5];
-                標籤_輪廓預覽.BackColor = ASS顏色轉RBG(selectedItem[5]);
-                文字_陰影顏色.Text = selectedItem[6];
-                標籤_陰影預覽.BackColor = ASS顏色轉RBG(selectedItem[6]);
-                核取_粗體.Checked = 布林值判斷(selectedItem[7]);
-                核取_斜體.Checked = 布林值判斷(selectedItem[8]);
-                核取_底線.Checked = 布林值判斷(selectedItem[9]);
-                核取_刪除線.Checked = 布林值判斷(selectedItem[10]);
-                數值_水平縮放.Value = decimal.Parse(selectedItem[11]);
-                數值_垂直縮放.Value = decimal.Parse(selectedItem[12]);
-                數值_間距.Value = decimal.Parse(selectedItem[13]);
-                數值_旋轉.Value = decimal.Parse(selectedItem[14]);
-                核取_背景不透明.Checked = 背景不透明判斷(selectedItem[15]);
-                數值_邊框.Value = decimal.Parse(selectedItem[16]);
-                數值_陰影.Value = decimal.Parse(selectedItem[17]);
-                對齊方式判斷(selectedItem[18]);
-                數值_左邊界.Value = decimal.Parse(selectedItem[19]);
-                數值_右邊界.Value = decimal.Parse(selectedItem[20]);
-                數值_下邊界.Value = decimal.Parse(selectedItem[21]);
-                編碼判斷(selectedItem[22]);
+                    文字_樣式名稱.Text = selectedItem[0];
+                    文字_字型.Text = selectedItem[1];
+                    數值_字型大小.Value = decimal.Parse(selectedItem[2]);
+                    文字_主要顏色.Text = selectedItem[3];
+                    標籤_主要預覽.BackColor = ASS顏色轉RBG(selectedItem[3]);
+                    文字_次要顏色.Text = selectedItem[4];
+                    標籤_次要預覽.BackColor = ASS顏色轉RBG(selectedItem[4]);
+                    文字_輪廓顏色.Text = selectedItem[5];
+                    標籤_輪廓預覽.BackColor = ASS顏色轉RBG(selectedItem[5]);
+                    文字_陰影顏色.Text = selectedItem[6];
+                    標籤_陰影預覽.BackColor = ASS顏色轉RBG(selectedItem[6]);
+                    核取_粗體.Checked = 布林值判斷(selectedItem[7]);
+                    核取_斜體.Checked = 布林值判斷(selectedItem[8]);
+                    核取_底線.Checked = 布林值判斷(selectedItem[9]);
+                    核取_刪除線.Checked = 布林值判斷(selectedItem[10]);
+                    數值_水平縮放.Value = decimal.Parse(selectedItem[11]);
+                    數值_垂直縮放.Value = decimal.Parse(selectedItem[12]);
+                    數值_間距.Value = decimal.Parse(selectedItem[13]);
+                    數值_旋轉.Value = decimal.Parse(selectedItem[14]);
+                    核取_背景不透明.Checked = 背景不透明判斷(selectedItem[15]);
+                    數值_邊框.Value = decimal.Parse(selectedItem[16]);
+                    數值_陰影.Value = decimal.Parse(selectedItem[17]);
+                    對齊方式判斷(selectedItem[18]);
+                    數值_左邊界.Value = decimal.Parse(selectedItem[19]);
+                    數值_右邊界.Value = decimal.Parse(selectedItem[20]);
+                    數值_下邊界.Value = decimal.Parse(selectedItem[21]);
+                    編碼判斷(selectedItem[22]);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "錯誤訊息");
             }
         }
 
@@ -610,7 +617,7 @@ namespace 字幕君
             string oldStyle = 主表單.文字_腳本樣式.Text;
             string tempOldStyle = 主表單.文字_腳本樣式.Lines[清單_樣式名稱.SelectedIndex];
             string newStyle = string.Empty;
-            int index = oldStyle.IndexOf(tempOldStyle);
+            int index = ("\r\n" + oldStyle + "\r\n").IndexOf("\r\n" + tempOldStyle + "\r\n"); //整行比對，避免刪到包含它的另一行
             if (index >= 0)
             {
                 newStyle = oldStyle.Remove(index, tempOldStyle.Length);

@@ -1,6 +1,8 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -23,7 +25,8 @@ namespace 字幕君.Tests
             string a = 程式.寫入字幕(資料夾, "a.ass", 程式.範例字幕);
             string b = 程式.寫入字幕(資料夾, "b.ass", 程式.範例字幕, Encoding.Unicode);
             string c = 程式.寫入字幕(資料夾, "c.txt", "x");
-            程式.拖放(主視窗.列表_字幕檔案, a, b, c);
+            using (new FileStream(a, FileMode.Open, FileAccess.Read, FileShare.Read))   //另一個程式開著的檔案也能列出
+                程式.拖放(主視窗.列表_字幕檔案, a, b, c);
             Assert.Equal(new[] { $"001|{資料夾}|a.ass|{KB(a)}|UTF-8", $"002|{資料夾}|b.ass|{KB(b)}|UNICODE" }, 列表行(主視窗.列表_字幕檔案));
         }
 
@@ -127,6 +130,31 @@ namespace 字幕君.Tests
 
             File.Delete(副本);
             Assert.Equal(new[] { "副本檔案不存在：\r\n範例.ass\r\n執行中斷。" }, 程式.對話(() => 程式.開始替換(主視窗)));
+
+            //替換途中清除字典列表(使用者在替換時操作列表)：替換不因例外中止(程式不當掉)，已開始的一組替換完成
+            string 資料夾 = 程式.新資料夾();
+            主視窗.列表_字幕檔案.Items.Clear();
+            for (int i = 0; i < 100; i++)
+                檔案處理.字幕列表_新增項目(資料夾, Path.GetFileName(程式.寫入字幕(資料夾, i + ".ass", 程式.範例字幕)));
+            程式.點選(主視窗, "選單_字幕列表_建立副本");
+            程式.點選(主視窗, "選單_字典列表_清除字典列表");
+            檔案處理.字典列表_新增項目(1, "你好", "您好啊");
+            FileInfo 第一個副本 = new FileInfo(Path.Combine(Properties.Settings.Default.設定_暫存資料夾, "0.ass"));
+            long 長度 = 第一個副本.Length;
+            Application.DoEvents();
+            Exception 替換例外 = null;
+            UnhandledExceptionEventHandler 記下例外 = (s, e) => 替換例外 = (Exception)e.ExceptionObject;
+            AppDomain.CurrentDomain.UnhandledException += 記下例外;
+            程式.點選(主視窗, "選單_執行_開始替換");
+            Thread 執行緒 = 程式.欄位<Thread>(主視窗, "開始替換執行緒");
+            while (執行緒.IsAlive && new FileInfo(第一個副本.FullName).Length == 長度)
+                Application.DoEvents();
+            程式.點選(主視窗, "選單_字典列表_清除字典列表");
+            while (執行緒.IsAlive)
+                Application.DoEvents();
+            AppDomain.CurrentDomain.UnhandledException -= 記下例外;
+            Assert.Null(替換例外);
+            Assert.All(Directory.GetFiles(Properties.Settings.Default.設定_暫存資料夾, "*.ass"), 檔案 => Assert.Contains(",,您好啊，世界, 123", File.ReadAllText(檔案)));
         }
 
         [Fact]
@@ -163,6 +191,11 @@ namespace 字幕君.Tests
             程式.點選(主視窗, "選單_執行_覆蓋原始檔_覆蓋全部字幕檔案");
             Assert.Equal("新a", File.ReadAllText(a));
             Assert.Empty(Directory.GetFiles(暫存));
+
+            程式.寫入字幕(暫存, "b.ass", "新b2");   //已覆蓋(副本已不在)的檔案略過
+            程式.點選(主視窗, "選單_執行_覆蓋原始檔_覆蓋全部字幕檔案");
+            程式.點選(主視窗, "選單_執行_覆蓋原始檔_覆蓋選取字幕檔案");
+            Assert.Equal(new[] { "新a", "新b2" }, new[] { File.ReadAllText(a), File.ReadAllText(b) });
         }
 
         [Fact]
@@ -184,6 +217,10 @@ namespace 字幕君.Tests
             string 副本 = 程式.列出並建立副本(主視窗, 內容);
             程式.點選(主視窗, "選單_字幕列表_簡體轉繁體");
             Assert.Equal(內容.Replace("Default,,0,0,0,,这是国家的简体字", "Default,,0,0,0,,這是國家的簡體字").Replace("\r\n", "\n"), File.ReadAllText(副本).Replace("\r\n", "\n"));
+
+            File.Delete(副本);
+            程式.點選(主視窗, "選單_字幕列表_簡體轉繁體");
+            Assert.Equal("編號：001 尚未建立副本，請先建立副本再轉換。", 主視窗.狀態列_狀態訊息.Text);
         }
     }
 }

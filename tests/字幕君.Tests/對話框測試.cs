@@ -15,11 +15,12 @@ namespace 字幕君.Tests
         public void 樣式編輯器_列出樣式_選取載入欄位_套用新增刪除寫回腳本樣式()
         {
             主表單 主視窗 = 程式.開啟();
-            程式.列出並建立副本(主視窗);
+            程式.列出並建立副本(主視窗, 程式.範例字幕.Replace("-1,0,0,0,100,100,", "-1,0,0,0,150,100,"));
             程式.預覽(主視窗);
             string[] 清單項目 = null, 樣式套用後 = null, 樣式新增後 = null;
             string 字型 = null;
             bool 粗體 = false;
+            decimal 水平縮放 = 0;
             Color 主要預覽 = Color.Empty, 輪廓預覽 = Color.Empty;
             程式.對話(() => 程式.點選(主視窗, "選單_預覽內容_樣式編輯器"), 編輯器 =>
             {
@@ -28,6 +29,7 @@ namespace 字幕君.Tests
                 清單.SelectedIndex = 1;
                 字型 = 程式.欄位<TextBox>(編輯器, "文字_字型").Text;
                 粗體 = 程式.欄位<CheckBox>(編輯器, "核取_粗體").Checked;
+                水平縮放 = 程式.欄位<NumericUpDown>(編輯器, "數值_水平縮放").Value;
                 主要預覽 = 程式.欄位<Label>(編輯器, "標籤_主要預覽").BackColor;
                 輪廓預覽 = 程式.欄位<Label>(編輯器, "標籤_輪廓預覽").BackColor;
                 程式.欄位<TextBox>(編輯器, "文字_字型").Text = "Noto Sans";
@@ -38,25 +40,40 @@ namespace 字幕君.Tests
                 樣式新增後 = 主視窗.文字_腳本樣式.Lines;
                 清單.SelectedIndex = 0;
                 程式.點選(編輯器, "標籤_刪除按鈕");
+                清單.SelectedIndex = 0;   //新增名為 p 的樣式，它的整行包含於 jp 行之中，再刪除它
+                程式.欄位<TextBox>(編輯器, "文字_樣式名稱").Text = "p";
+                程式.點選(編輯器, "標籤_新增按鈕");
+                清單.SelectedIndex = 2;
+                程式.點選(編輯器, "標籤_刪除按鈕");
                 程式.點選(編輯器, "圖片方塊_關閉");
             });
             Assert.True(主視窗.Enabled);
             Assert.Equal(new[] { "Default", "jp" }, 清單項目);
             Assert.Equal("MS Gothic", 字型);
             Assert.True(粗體);
+            Assert.Equal(150, 水平縮放);
             Assert.Equal(Color.White.ToArgb(), 主要預覽.ToArgb());
             Assert.Equal(Color.Black.ToArgb(), 輪廓預覽.ToArgb());
-            Assert.Equal("jp,Noto Sans,50,&H00FFFFFF,&H000000FF,&H00000000,&H00000000,-1,0,0,0,100,100,0,0,1,2,2,8,10,10,10,128", 樣式套用後[1]);
+            Assert.Equal("jp,Noto Sans,50,&H00FFFFFF,&H000000FF,&H00000000,&H00000000,-1,0,0,0,150,100,0,0,1,2,2,8,10,10,10,128", 樣式套用後[1]);
             Assert.Equal(3, 樣式新增後.Length);
             Assert.StartsWith("新樣式,Noto Sans,50,", 樣式新增後[2]);
             Assert.Equal(new[] { "jp", "新樣式" }, 主視窗.文字_腳本樣式.Lines.Select(l => l.Split(',')[0]));
+            Assert.Equal(樣式套用後[1], 主視窗.文字_腳本樣式.Lines[0]);
+
+            主視窗.文字_腳本樣式.Text = "壞的樣式,Arial";   //欄位不足的樣式行：選取時提示錯誤，不當掉
+            Assert.Single(程式.對話(() => 程式.點選(主視窗, "選單_預覽內容_樣式編輯器"), 編輯器 => 編輯器.BeginInvoke(new Action(() =>   //訊息方塊在計時器之外開啟
+            {
+                程式.欄位<ListBox>(編輯器, "清單_樣式名稱").SelectedIndex = 0;
+                程式.點選(編輯器, "圖片方塊_關閉");
+            }))));
+            Assert.True(主視窗.Enabled);
         }
 
         [Fact]
         public void 尋找與取代_在自己的執行緒開啟_找下一個取代全部取代清除標記()
         {
             主表單 主視窗 = 程式.開啟();
-            程式.列出並建立副本(主視窗, 程式.範例字幕.Replace("註解", "你好 你好"));
+            程式.列出並建立副本(主視窗, 程式.範例字幕.Replace("註解", "你好 你好").Replace("世界", "World"));
             程式.預覽(主視窗);
             程式.點選(主視窗, "選單_編輯_尋找與取代");
             表單_尋找與取代 尋找 = null;
@@ -94,6 +111,27 @@ namespace 字幕君.Tests
             Assert.Equal("您好 您好", 列表.Items[2].SubItems[11].Text);
             尋找.Invoke(new Action(() => 程式.點選(尋找, "標籤_清除標記按鈕")));
             Assert.DoesNotContain(列表.Items.Cast<ListViewItem>(), i => i.BackColor == Color.FromArgb(255, 200, 200));
+
+            列表.Items[1].Selected = true;   //不區分大小寫：選取行不含關鍵字時找下一個，取代與全部取代也不分大小寫
+            尋找.Invoke(new Action(() =>
+            {
+                程式.點選(尋找, "選項_所有行");
+                尋找.文字_尋找內容.Text = "world";
+                尋找.文字_取代文字.Text = "Mars";
+                程式.點選(尋找, "標籤_取代按鈕");
+            }));
+            Assert.Equal("已搜尋到底了，現在位置：1/1", 狀態.Text);
+            Assert.Equal(new[] { 0 }, 列表.SelectedIndices.Cast<int>());
+            尋找.Invoke(new Action(() => 程式.點選(尋找, "標籤_取代按鈕")));
+            Assert.Equal("您好，Mars, 123", 列表.Items[0].SubItems[11].Text);
+            尋找.Invoke(new Action(() =>
+            {
+                尋找.文字_尋找內容.Text = "MARS";
+                尋找.文字_取代文字.Text = "世界";
+                程式.點選(尋找, "標籤_全部取代按鈕");
+            }));
+            Assert.Equal("您好，世界, 123", 列表.Items[0].SubItems[11].Text);
+            Assert.Equal("全部取代：取代了 1 個字串，在整個預覽內容中。", 狀態.Text);
             尋找.Invoke(new Action(() => 程式.點選(尋找, "圖片方塊_關閉")));   //如使用者的點選，在對話框自己的執行緒
             for (int i = 0; i < 20; i++)
             {

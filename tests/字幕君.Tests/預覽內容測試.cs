@@ -14,8 +14,7 @@ namespace 字幕君.Tests
             主表單 主視窗 = 程式.開啟();
             程式.列出並建立副本(主視窗);
             檔案處理.字典列表_新增項目(1, "你好", "您好");
-            主視窗.選單_執行_開始替換_Click(null, null);
-            程式.欄位<Thread>(主視窗, "開始替換執行緒").Join();
+            程式.開始替換(主視窗);
             程式.預覽(主視窗);
 
             Assert.Equal("測試標題", 主視窗.文字_腳本標題.Text);
@@ -46,7 +45,7 @@ namespace 字幕君.Tests
         public void 點選欄位標題排序_再點反向_上移後其餘順序不變()
         {
             主表單 主視窗 = 程式.開啟();
-            程式.列出並建立副本(主視窗);
+            程式.列出並建立副本(主視窗, 程式.範例字幕.Replace("Dialogue: 0,0:00:04", "Dialogue: 2,0:00:04").Replace("Comment: 1,", "Comment: 10,"));
             程式.預覽(主視窗);
             ListView 列表 = 主視窗.列表_字幕內容;
             void 點標題(int 欄) => typeof(ListView).GetMethod("OnColumnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(列表, new object[] { new ColumnClickEventArgs(欄) });
@@ -60,6 +59,8 @@ namespace 字幕君.Tests
             Assert.Equal("jp", 列表.Items[2].SubItems[5].Text);
             Assert.Equal("樣式↑", 列表.Columns[5].Text);
             Assert.Equal("開始時間", 列表.Columns[3].Text);
+            點標題(2);   //數字欄位依數值排序(2 在 10 之前)
+            Assert.Equal(new[] { "001", "002", "003" }, 行號());
             點標題(0);
             Assert.Equal(new[] { "001", "002", "003" }, 行號());
 
