@@ -139,15 +139,15 @@ namespace 字幕君.Tests
             程式.點選(主視窗, "選單_字幕列表_建立副本");
             程式.點選(主視窗, "選單_字典列表_清除字典列表");
             檔案處理.字典列表_新增項目(1, "你好", "您好啊");
-            FileInfo 第一個副本 = new FileInfo(Path.Combine(Properties.Settings.Default.設定_暫存資料夾, "0.ass"));
-            long 長度 = 第一個副本.Length;
+            string 第一個副本 = Path.Combine(Properties.Settings.Default.設定_暫存資料夾, "0.ass");
+            long 長度 = new FileInfo(第一個副本).Length;
             Application.DoEvents();
             Exception 替換例外 = null;
             UnhandledExceptionEventHandler 記下例外 = (s, e) => 替換例外 = (Exception)e.ExceptionObject;
             AppDomain.CurrentDomain.UnhandledException += 記下例外;
             程式.點選(主視窗, "選單_執行_開始替換");
             Thread 執行緒 = 程式.欄位<Thread>(主視窗, "開始替換執行緒");
-            while (執行緒.IsAlive && new FileInfo(第一個副本.FullName).Length == 長度)
+            while (執行緒.IsAlive && new FileInfo(第一個副本).Length == 長度)
                 Application.DoEvents();
             程式.點選(主視窗, "選單_字典列表_清除字典列表");
             while (執行緒.IsAlive)
