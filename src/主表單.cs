@@ -134,7 +134,7 @@ namespace 字幕君 {
         private ToolStripMenuItem 選單_字典列表_清除字典列表;
         private ToolStripSeparator 選單_字典列表_水平分隔線1;
         private ToolStripMenuItem 選單_字典列表_取消選取;
-        private ToolStripMenuItem 刪除選取行ToolStripMenuItem;
+        private ToolStripMenuItem 選單_字典列表_刪除選取行;
         private ToolStripMenuItem 選單_字幕列表_建立副本;
         private ToolStripMenuItem 選單_執行_開始替換;
         private ToolStripMenuItem 選單_執行_覆蓋原始檔_覆蓋選取字幕檔案;
@@ -716,7 +716,7 @@ namespace 字幕君 {
                 this.列表_字幕檔案.Items[num3].Selected = true;
                 this.選單_執行_預覽內容_Click(sender, e);
                 for(int i = 0; i <= 列表_字幕內容.Items.Count - 1; i++) {
-                    if(!form.迴避樣式2(列表_字幕內容.Items[i].SubItems[5].Text)) {
+                    if(!form.迴避樣式名稱(列表_字幕內容.Items[i].SubItems[5].Text)) {
                         列表_字幕內容.Items[i].SubItems[11].Text = 數字轉中文小寫(列表_字幕內容.Items[i].SubItems[11].Text);
                     }
                 }
@@ -1653,7 +1653,7 @@ namespace 字幕君 {
             this.選單_字典列表_清除字典列表 = new ToolStripMenuItem();
             this.選單_字典列表_水平分隔線1 = new ToolStripSeparator();
             this.選單_字典列表_取消選取 = new ToolStripMenuItem();
-            this.刪除選取行ToolStripMenuItem = new ToolStripMenuItem();
+            this.選單_字典列表_刪除選取行 = new ToolStripMenuItem();
             this.選單_預覽內容 = new ToolStripMenuItem();
             this.選單_預覽內容_清除預覽內容 = new ToolStripMenuItem();
             this.選單_預覽內容_水平分隔線1 = new ToolStripSeparator();
@@ -2008,7 +2008,7 @@ namespace 字幕君 {
                 this.選單_字典列表_清除字典列表,
                 this.選單_字典列表_水平分隔線1,
                 this.選單_字典列表_取消選取,
-                this.刪除選取行ToolStripMenuItem
+                this.選單_字典列表_刪除選取行
             });
             this.選單_字典列表.Name = "選單_字典列表";
             this.選單_字典列表.Size = new Size(65, 20);
@@ -2035,14 +2035,14 @@ namespace 字幕君 {
             this.選單_字典列表_取消選取.Text = "取消選取";
             this.選單_字典列表_取消選取.Click += new EventHandler(this.選單_字典列表_取消選取_Click);
             //
-            // 刪除選取行ToolStripMenuItem
+            // 選單_字典列表_刪除選取行
             //
-            this.刪除選取行ToolStripMenuItem.Image = Resources.工具列圖示_刪除字串;
-            this.刪除選取行ToolStripMenuItem.ImageScaling = ToolStripItemImageScaling.None;
-            this.刪除選取行ToolStripMenuItem.Name = "刪除選取行ToolStripMenuItem";
-            this.刪除選取行ToolStripMenuItem.Size = new Size(153, 28);
-            this.刪除選取行ToolStripMenuItem.Text = "刪除選取行";
-            this.刪除選取行ToolStripMenuItem.Click += new EventHandler(this.選單_字典列表_刪除選取行_Click);
+            this.選單_字典列表_刪除選取行.Image = Resources.工具列圖示_刪除字串;
+            this.選單_字典列表_刪除選取行.ImageScaling = ToolStripItemImageScaling.None;
+            this.選單_字典列表_刪除選取行.Name = "選單_字典列表_刪除選取行";
+            this.選單_字典列表_刪除選取行.Size = new Size(153, 28);
+            this.選單_字典列表_刪除選取行.Text = "刪除選取行";
+            this.選單_字典列表_刪除選取行.Click += new EventHandler(this.選單_字典列表_刪除選取行_Click);
             //
             // 選單_預覽內容
             //

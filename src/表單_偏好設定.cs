@@ -190,7 +190,7 @@ namespace 字幕君
             #endregion
             return false;
         }
-        public bool 迴避樣式2(string 樣式)
+        public bool 迴避樣式名稱(string 樣式)
         {
             #region 分割設定檔裡面的樣式
             if (global::字幕君.Properties.Settings.Default.設定_迴避核取 == true)

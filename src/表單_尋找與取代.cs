@@ -167,13 +167,13 @@ namespace 字幕君
         {
             if (!核取_區分大小寫.Checked)
             {
-                字串 = 區分大小寫處理2(字串);
+                字串 = 轉為大寫(字串);
             }
 
             return 字串;
         }
 
-        private string 區分大小寫處理2(string 文字)
+        private string 轉為大寫(string 文字)
         {
             文字 = 文字.ToUpper();
 

@@ -202,13 +202,13 @@ namespace 字幕君
                     文字_字型.Text = selectedItem[1];
                     數值_字型大小.Value = decimal.Parse(selectedItem[2]);
                     文字_主要顏色.Text = selectedItem[3];
-                    標籤_主要預覽.BackColor = ASS顏色轉RBG(selectedItem[3]);
+                    標籤_主要預覽.BackColor = ASS顏色轉RGB(selectedItem[3]);
                     文字_次要顏色.Text = selectedItem[4];
-                    標籤_次要預覽.BackColor = ASS顏色轉RBG(selectedItem[4]);
+                    標籤_次要預覽.BackColor = ASS顏色轉RGB(selectedItem[4]);
                     文字_輪廓顏色.Text = selectedItem[5];
-                    標籤_輪廓預覽.BackColor = ASS顏色轉RBG(selectedItem[5]);
+                    標籤_輪廓預覽.BackColor = ASS顏色轉RGB(selectedItem[5]);
                     文字_陰影顏色.Text = selectedItem[6];
-                    標籤_陰影預覽.BackColor = ASS顏色轉RBG(selectedItem[6]);
+                    標籤_陰影預覽.BackColor = ASS顏色轉RGB(selectedItem[6]);
                     核取_粗體.Checked = 布林值判斷(selectedItem[7]);
                     核取_斜體.Checked = 布林值判斷(selectedItem[8]);
                     核取_底線.Checked = 布林值判斷(selectedItem[9]);
@@ -233,19 +233,19 @@ namespace 字幕君
             }
         }
 
-        private Color ASS顏色轉RBG(string assColor)
+        private Color ASS顏色轉RGB(string assColor)
         {
-            int red = int.Parse(assColor.Substring(2, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
+            int alpha = int.Parse(assColor.Substring(2, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
             int blue = int.Parse(assColor.Substring(4, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
             int green = int.Parse(assColor.Substring(6, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
-            int transparent = int.Parse(assColor.Substring(8, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
+            int red = int.Parse(assColor.Substring(8, 2), System.Globalization.NumberStyles.AllowHexSpecifier);
 
-            if (red == 0) //有些ASS顏色沒有定義前兩碼導致讀取出來會變成完全透明
+            if (alpha == 0) //有些ASS顏色沒有定義前兩碼導致讀取出來會變成完全透明
             {
-                red = 255;
+                alpha = 255;
             }
 
-            return Color.FromArgb(red, transparent, green, blue);
+            return Color.FromArgb(alpha, red, green, blue);
         }
 
         private bool 布林值判斷(string intBool)
@@ -438,10 +438,10 @@ namespace 字幕君
 
         private string 串聯樣式資訊()
         {
-            string strBold, strHyphen, strUnderline, strStrikeout, strBorderStyle, strAlignment, strEncoding;
+            string strBold, strItalic, strUnderline, strStrikeout, strBorderStyle, strAlignment, strEncoding;
 
             strBold = 布林值判斷_回傳數字(核取_粗體.Checked);
-            strHyphen = 布林值判斷_回傳數字(核取_斜體.Checked);
+            strItalic = 布林值判斷_回傳數字(核取_斜體.Checked);
             strUnderline = 布林值判斷_回傳數字(核取_底線.Checked);
             strStrikeout = 布林值判斷_回傳數字(核取_刪除線.Checked);
 
@@ -581,7 +581,7 @@ namespace 字幕君
                     文字_陰影顏色.Text + "," +
                 string.Format("{0},{1},{2},{3},{4},{5},",
                                 strBold,
-                                strHyphen,
+                                strItalic,
                                 strUnderline,
                                 strStrikeout,
                                 數值_水平縮放.Value,
@@ -664,13 +664,13 @@ namespace 字幕君
             文字_字型.Text = "細明體";
             數值_字型大小.Value = 75;
             文字_主要顏色.Text = "&H00ffffff";
-            標籤_主要預覽.BackColor = ASS顏色轉RBG(文字_主要顏色.Text);
+            標籤_主要預覽.BackColor = ASS顏色轉RGB(文字_主要顏色.Text);
             文字_次要顏色.Text = "&H00000000";
-            標籤_次要預覽.BackColor = ASS顏色轉RBG(文字_次要顏色.Text);
+            標籤_次要預覽.BackColor = ASS顏色轉RGB(文字_次要顏色.Text);
             文字_輪廓顏色.Text = "&H00000000";
-            標籤_輪廓預覽.BackColor = ASS顏色轉RBG(文字_輪廓顏色.Text);
+            標籤_輪廓預覽.BackColor = ASS顏色轉RGB(文字_輪廓顏色.Text);
             文字_陰影顏色.Text = "&H90000000";
-            標籤_陰影預覽.BackColor = ASS顏色轉RBG(文字_陰影顏色.Text);
+            標籤_陰影預覽.BackColor = ASS顏色轉RGB(文字_陰影顏色.Text);
             核取_粗體.Checked = false;
             核取_斜體.Checked = false;
             核取_底線.Checked = false;

@@ -104,7 +104,7 @@ namespace 字幕君.Tests
             檔案處理.字典列表_新增項目(3, "e", "f");
             主視窗.列表_字典檔案.Items[1].Selected = true;
             主視窗.列表_字典檔案.Items[2].Selected = true;
-            程式.點選(主視窗, "刪除選取行ToolStripMenuItem");
+            程式.點選(主視窗, "選單_字典列表_刪除選取行");
             Assert.Equal(new[] { "001|a|b" }, 列表行(主視窗.列表_字典檔案));
 
             主視窗.列表_字典檔案.Items[0].Selected = true;
