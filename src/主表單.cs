@@ -191,8 +191,8 @@ namespace 字幕君 {
         }
         private void 主表單_Load(object sender, EventArgs e) {
             Application.ApplicationExit += new EventHandler(Application_ApplicationExit);
-            防止程式重複執行 = new Mutex(true, "APName", out bool flag);
-            if(!flag) {
+            防止程式重複執行 = new Mutex(true, "APName", out bool 首次執行);
+            if(!首次執行) {
                 防止程式重複執行.Close();
                 防止程式重複執行 = null;
                 Close();
@@ -375,13 +375,13 @@ namespace 字幕君 {
             this.文字_字串.Text = "";
         }
         private void 標籤_碰撞處理_MouseEnter(object sender, EventArgs e) {
-            string text = "Normal：「標準」SSA 將嘗試使用「Margins」指定的位置來定位字幕。\r\n" +
+            string 提示文字 = "Normal：「標準」SSA 將嘗試使用「Margins」指定的位置來定位字幕。\r\n" +
 "\u3000\u3000\u3000\u3000  同時，字幕會垂直地移動來防止重疊。在 Normal 的防重疊模式下，新字幕會\r\n" +
 "\u3000\u3000\u3000\u3000  出現在已存在字幕的上方，但它會尋找最低的不產生重疊的位置，來填補其它\r\n" +
 "\u3000\u3000\u3000\u3000  字幕產生的「空隙」。(建議值)\r\nReverse：「顛倒」已存在的字幕會上移給新字幕騰出空間。\r\n" +
 "\u3000\u3000\u3000\u3000  這意味著字幕總是可以自上而下地閱讀，但也意味著已存在的字幕可能會在新\r\n" +
 "\u3000\u3000\u3000\u3000  字幕出現之前出現在螢幕的中間。它會佔用大量的螢幕區域。\r\n";
-            this.提示訊息.SetToolTip(this.標籤_碰撞處理, text);
+            this.提示訊息.SetToolTip(this.標籤_碰撞處理, 提示文字);
             this.提示訊息.ToolTipIcon = ToolTipIcon.Info;
             this.提示訊息.ForeColor = Color.Blue;
             this.提示訊息.BackColor = Color.Gray;
@@ -432,20 +432,20 @@ namespace 字幕君 {
             openFileDialog.Multiselect = true;
             using(openFileDialog) {
                 if(openFileDialog.ShowDialog() == DialogResult.OK) {
-                    int num = (this.列表_字典檔案.Items.Count != 0 ? (this.列表_字典檔案.Items.Count - 1) + 1 : 0);
+                    int 編號 = this.列表_字典檔案.Items.Count;
                     for(int i = 0; i <= openFileDialog.FileNames.Length - 1; i++) {
-                        string[] array = 檔案處理.讀取檔案(openFileDialog.FileNames[i]).Split(new char[] {
+                        string[] 字典行 = 檔案處理.讀取檔案(openFileDialog.FileNames[i]).Split(new char[] {
                             '\r',
                             '\n'
                         });
-                        foreach(string text in array) {
-                            if(!text.Equals("") && !text.StartsWith("//")) {
-                                num++;
-                                string[] array2 = text.Split(new char[] {
+                        foreach(string 整行文字 in 字典行) {
+                            if(!整行文字.Equals("") && !整行文字.StartsWith("//")) {
+                                編號++;
+                                string[] 字詞 = 整行文字.Split(new char[] {
                                     '；'
                                 });
-                                if(array2.Length == 2) {
-                                    檔案處理.字典列表_新增項目(num, array2[0], array2[1]);
+                                if(字詞.Length == 2) {
+                                    檔案處理.字典列表_新增項目(編號, 字詞[0], 字詞[1]);
                                 }
                             }
                         }
@@ -455,9 +455,8 @@ namespace 字幕君 {
             }
         }
         private void 選單_檔案_儲存預覽內容_Click(object sender, EventArgs e) {
-            string text = this.預覽檔案;
             try {
-                StreamWriter streamWriter = new StreamWriter(text, false, Encoding.GetEncoding("UTF-8"));
+                StreamWriter streamWriter = new StreamWriter(this.預覽檔案, false, Encoding.GetEncoding("UTF-8"));
                 streamWriter.WriteLine("[Script Info]");
                 if(!this.文字_腳本標題.Text.Equals("")) {
                     streamWriter.WriteLine("Title: " + this.文字_腳本標題.Text);
@@ -527,20 +526,20 @@ namespace 字幕君 {
                     streamWriter.WriteLine("Format: Name, Fontname, Fontsize, PrimaryColour, SecondaryColour, OutlineColour, BackColour, Bold, Italic, Underline, StrikeOut, ScaleX, ScaleY, Spacing, Angle, BorderStyle, Outline, Shadow, Alignment, MarginL, MarginR, MarginV, Encoding");
                 }
                 if(!this.文字_腳本樣式.Text.Equals("")) {
-                    string[] array = (!string.IsNullOrEmpty(this.文字_腳本樣式.Text.Trim())) ? this.文字_腳本樣式.Lines : new string[0];
-                    foreach(string text2 in array) {
-                        streamWriter.WriteLine("Style: " + text2);
+                    string[] 樣式 = (!string.IsNullOrEmpty(this.文字_腳本樣式.Text.Trim())) ? this.文字_腳本樣式.Lines : new string[0];
+                    foreach(string 樣式行 in 樣式) {
+                        streamWriter.WriteLine("Style: " + 樣式行);
                     }
                 }
                 streamWriter.WriteLine("");
                 streamWriter.WriteLine("[Events]");
                 streamWriter.WriteLine("Format: Layer, Start, End, Style, Actor, MarginL, MarginR, MarginV, Effect, Text");
                 for(int j = 0; j < this.列表_字幕內容.Items.Count; j++) {
-                    string str = this.列表_字幕內容.Items[j].SubItems[1].Text + ": " + this.列表_字幕內容.Items[j].SubItems[2].Text + "," + this.列表_字幕內容.Items[j].SubItems[3].Text + "," + this.列表_字幕內容.Items[j].SubItems[4].Text + "," + this.列表_字幕內容.Items[j].SubItems[5].Text + "," + this.列表_字幕內容.Items[j].SubItems[6].Text + "," + this.列表_字幕內容.Items[j].SubItems[7].Text + "," + this.列表_字幕內容.Items[j].SubItems[8].Text + "," + this.列表_字幕內容.Items[j].SubItems[9].Text + "," + this.列表_字幕內容.Items[j].SubItems[10].Text + "," + this.列表_字幕內容.Items[j].SubItems[11].Text;
+                    string 事件行 = this.列表_字幕內容.Items[j].SubItems[1].Text + ": " + this.列表_字幕內容.Items[j].SubItems[2].Text + "," + this.列表_字幕內容.Items[j].SubItems[3].Text + "," + this.列表_字幕內容.Items[j].SubItems[4].Text + "," + this.列表_字幕內容.Items[j].SubItems[5].Text + "," + this.列表_字幕內容.Items[j].SubItems[6].Text + "," + this.列表_字幕內容.Items[j].SubItems[7].Text + "," + this.列表_字幕內容.Items[j].SubItems[8].Text + "," + this.列表_字幕內容.Items[j].SubItems[9].Text + "," + this.列表_字幕內容.Items[j].SubItems[10].Text + "," + this.列表_字幕內容.Items[j].SubItems[11].Text;
                     if(j == this.列表_字幕內容.Items.Count - 1) {
-                        streamWriter.Write(str);
+                        streamWriter.Write(事件行);
                     } else {
-                        streamWriter.WriteLine(str);
+                        streamWriter.WriteLine(事件行);
                     }
                 }
                 streamWriter.Close();
@@ -662,32 +661,32 @@ namespace 字幕君 {
             if(!this.列表載入狀態判斷(this.列表_字幕檔案)) {
                 return;
             }
-            表單_偏好設定 form = new 表單_偏好設定();
+            表單_偏好設定 偏好設定 = new 表單_偏好設定();
             for(int i = 0; i <= 列表_字幕檔案.Items.Count - 1; i++) {
-                string text = Settings.Default.設定_暫存資料夾 + @"\" + 列表_字幕檔案.Items[i].SubItems[2].Text;
-                if(!檔案處理.判斷字幕檔案是否存在(text)) {
+                string 副本檔案 = Settings.Default.設定_暫存資料夾 + @"\" + 列表_字幕檔案.Items[i].SubItems[2].Text;
+                if(!檔案處理.判斷字幕檔案是否存在(副本檔案)) {
                     this.狀態列_狀態訊息.Text = "編號：" + 列表_字幕檔案.Items[i].SubItems[0].Text + " 尚未建立副本，請先建立副本再轉換。";
                     return;
                 }
-                StreamReader streamReader = new StreamReader(text, Encoding.UTF8);
+                StreamReader streamReader = new StreamReader(副本檔案, Encoding.UTF8);
                 MemoryStream memoryStream = new MemoryStream();
                 StreamWriter streamWriter = new StreamWriter(memoryStream, Encoding.UTF8);
                 while(!streamReader.EndOfStream) {
-                    string text2 = streamReader.ReadLine();
-                    if((text2 != null && text2.IndexOf("Dialogue") != -1) || (text2 != null && text2.IndexOf("Comment") != -1)) {
-                        if(!form.迴避樣式(text2)) {
-                            text2 = 繁化(text2);
+                    string 整行文字 = streamReader.ReadLine();
+                    if((整行文字 != null && 整行文字.IndexOf("Dialogue") != -1) || (整行文字 != null && 整行文字.IndexOf("Comment") != -1)) {
+                        if(!偏好設定.迴避樣式(整行文字)) {
+                            整行文字 = 繁化(整行文字);
                         }
                     }
                     if(!streamReader.EndOfStream) {
-                        streamWriter.WriteLine(text2);
+                        streamWriter.WriteLine(整行文字);
                     } else {
-                        streamWriter.Write(text2);
+                        streamWriter.Write(整行文字);
                     }
                 }
                 streamWriter.Flush();
                 streamReader.Close();
-                FileStream fileStream = File.Create(text);
+                FileStream fileStream = File.Create(副本檔案);
                 memoryStream.WriteTo(fileStream);
                 fileStream.Close();
                 streamWriter.Close();
@@ -700,24 +699,24 @@ namespace 字幕君 {
         [DllImport("kernel32", CharSet = CharSet.Unicode, SetLastError = true)]
         static extern int LCMapString(int locale, int dwMapFlags, string lpSrcStr, int cchSrc, [Out] string lpDestStr, int cchDest);
         public static string 簡化(string argSource) {
-            string text = new string(' ', argSource.Length);
-            LCMapString(LocaleSystemDefault, LcmapSimplifiedChinese, argSource, argSource.Length, text, argSource.Length);
-            return text;
+            string 結果 = new string(' ', argSource.Length);
+            LCMapString(LocaleSystemDefault, LcmapSimplifiedChinese, argSource, argSource.Length, 結果, argSource.Length);
+            return 結果;
         }
         public static string 繁化(string argSource) {
-            string text = new string(' ', argSource.Length);
-            LCMapString(LocaleSystemDefault, LcmapTraditionalChinese, argSource, argSource.Length, text, argSource.Length);
-            return text;
+            string 結果 = new string(' ', argSource.Length);
+            LCMapString(LocaleSystemDefault, LcmapTraditionalChinese, argSource, argSource.Length, 結果, argSource.Length);
+            return 結果;
         }
         private void 選單_數字轉中文小寫_Click(object sender, EventArgs e) {
-            表單_偏好設定 form = new 表單_偏好設定();
-            for(int num3 = 0; num3 <= this.列表_字幕檔案.Items.Count - 1; num3++) {
+            表單_偏好設定 偏好設定 = new 表單_偏好設定();
+            for(int i = 0; i <= this.列表_字幕檔案.Items.Count - 1; i++) {
                 this.列表_字幕檔案.SelectedIndices.Clear();
-                this.列表_字幕檔案.Items[num3].Selected = true;
+                this.列表_字幕檔案.Items[i].Selected = true;
                 this.選單_執行_預覽內容_Click(sender, e);
-                for(int i = 0; i <= 列表_字幕內容.Items.Count - 1; i++) {
-                    if(!form.迴避樣式名稱(列表_字幕內容.Items[i].SubItems[5].Text)) {
-                        列表_字幕內容.Items[i].SubItems[11].Text = 數字轉中文小寫(列表_字幕內容.Items[i].SubItems[11].Text);
+                for(int j = 0; j <= 列表_字幕內容.Items.Count - 1; j++) {
+                    if(!偏好設定.迴避樣式名稱(列表_字幕內容.Items[j].SubItems[5].Text)) {
+                        列表_字幕內容.Items[j].SubItems[11].Text = 數字轉中文小寫(列表_字幕內容.Items[j].SubItems[11].Text);
                     }
                 }
                 this.選單_檔案_儲存預覽內容_Click(sender, e);
@@ -739,11 +738,11 @@ namespace 字幕君 {
             this.狀態列_狀態訊息.Text = "已刪除選取行。";
         }
         private void 列表_字幕檔案_DragDrop(object sender, DragEventArgs e) {
-            string[] array = (string[])e.Data.GetData(DataFormats.FileDrop);
-            foreach(string text in array) {
-                string textFilePath = 檔案處理.取得檔案路徑(text);
-                string textFileName = 檔案處理.取得檔案名稱(text);
-                if(檔案處理.取得副檔名(text) == ".ass") {
+            string[] 檔案 = (string[])e.Data.GetData(DataFormats.FileDrop);
+            foreach(string 路徑 in 檔案) {
+                string textFilePath = 檔案處理.取得檔案路徑(路徑);
+                string textFileName = 檔案處理.取得檔案名稱(路徑);
+                if(檔案處理.取得副檔名(路徑) == ".ass") {
                     檔案處理.字幕列表_新增項目(textFilePath, textFileName);
                 }
             }
@@ -768,24 +767,23 @@ namespace 字幕君 {
             this.狀態列_狀態訊息.Text = "已刪除選取行。";
         }
         private void 列表_字典檔案_DragDrop(object sender, DragEventArgs e) {
-            string[] array = (string[])e.Data.GetData(DataFormats.FileDrop);
-            int num = (this.列表_字典檔案.Items.Count != 0 ? this.列表_字典檔案.Items.Count : 0);
-            foreach(string text in array) {
-                string path = 檔案處理.取得檔案完整路徑(text);
-                檔案處理.取得檔案名稱(text);
-                if(檔案處理.取得副檔名(text) == ".txt") {
-                    string[] array2 = 檔案處理.讀取檔案(path).Split(new char[] {
+            string[] 檔案 = (string[])e.Data.GetData(DataFormats.FileDrop);
+            int 編號 = this.列表_字典檔案.Items.Count;
+            foreach(string 路徑 in 檔案) {
+                string 完整路徑 = 檔案處理.取得檔案完整路徑(路徑);
+                if(檔案處理.取得副檔名(路徑) == ".txt") {
+                    string[] 字典行 = 檔案處理.讀取檔案(完整路徑).Split(new char[] {
                         '\r',
                         '\n'
                     });
-                    foreach(string text3 in array2) {
-                        if(!text3.Equals("") && !text3.StartsWith("//")) {
-                            num++;
-                            string[] array3 = text3.Split(new char[] {
+                    foreach(string 整行文字 in 字典行) {
+                        if(!整行文字.Equals("") && !整行文字.StartsWith("//")) {
+                            編號++;
+                            string[] 字詞 = 整行文字.Split(new char[] {
                                 '；'
                             });
-                            if(array3.Length == 2) {
-                                檔案處理.字典列表_新增項目(num, array3[0], array3[1]);
+                            if(字詞.Length == 2) {
+                                檔案處理.字典列表_新增項目(編號, 字詞[0], 字詞[1]);
                             }
                         }
                     }
@@ -841,14 +839,13 @@ namespace 字幕君 {
                 return;
             }
             按鈕_預覽內容_Click(sender, e);
-            int num;
-            for(int i = 0; i <= 列表_字幕檔案.Items.Count - 1; i = num) {
-                string text = Settings.Default.設定_暫存資料夾 + @"\" + 列表_字幕檔案.Items[i].SubItems[2].Text;
-                if(!檔案處理.判斷字幕檔案是否存在(text)) {
+            for(int i = 0; i <= 列表_字幕檔案.Items.Count - 1; i++) {
+                string 副本檔案 = Settings.Default.設定_暫存資料夾 + @"\" + 列表_字幕檔案.Items[i].SubItems[2].Text;
+                if(!檔案處理.判斷字幕檔案是否存在(副本檔案)) {
                     this.狀態列_狀態訊息.Text = "編號：" + 列表_字幕檔案.Items[i].SubItems[0].Text + " 尚未建立副本，請先建立副本再覆寫。";
                     return;
                 }
-                StreamReader streamReader = new StreamReader(text, Encoding.UTF8);
+                StreamReader streamReader = new StreamReader(副本檔案, Encoding.UTF8);
                 MemoryStream memoryStream = new MemoryStream();
                 StreamWriter streamWriter = new StreamWriter(memoryStream, Encoding.UTF8);
                 streamWriter.WriteLine("[Script Info]");
@@ -916,33 +913,32 @@ namespace 字幕君 {
                 }
                 streamWriter.WriteLine("Format: " + this.文字_腳本格式.Text);
                 if(!this.文字_腳本樣式.Text.Equals("")) {
-                    string[] array = (!string.IsNullOrEmpty(this.文字_腳本樣式.Text.Trim())) ? this.文字_腳本樣式.Lines : new string[0];
-                    foreach(string text2 in array) {
-                        streamWriter.WriteLine("Style: " + text2);
+                    string[] 樣式 = (!string.IsNullOrEmpty(this.文字_腳本樣式.Text.Trim())) ? this.文字_腳本樣式.Lines : new string[0];
+                    foreach(string 樣式行 in 樣式) {
+                        streamWriter.WriteLine("Style: " + 樣式行);
                     }
                 }
                 streamWriter.WriteLine("");
                 streamWriter.WriteLine("[Events]");
                 streamWriter.WriteLine("Format: Layer, Start, End, Style, Actor, MarginL, MarginR, MarginV, Effect, Text");
                 while(!streamReader.EndOfStream) {
-                    string text3 = streamReader.ReadLine();
-                    if((text3 != null && text3.IndexOf("Dialogue") != -1) || (text3 != null && text3.IndexOf("Comment") != -1)) {
+                    string 整行文字 = streamReader.ReadLine();
+                    if((整行文字 != null && 整行文字.IndexOf("Dialogue") != -1) || (整行文字 != null && 整行文字.IndexOf("Comment") != -1)) {
                         if(!streamReader.EndOfStream) {
-                            streamWriter.WriteLine(text3);
+                            streamWriter.WriteLine(整行文字);
                         } else {
-                            streamWriter.Write(text3);
+                            streamWriter.Write(整行文字);
                         }
                     }
                 }
                 streamWriter.Flush();
                 streamReader.Close();
-                FileStream fileStream = File.Create(text);
+                FileStream fileStream = File.Create(副本檔案);
                 memoryStream.WriteTo(fileStream);
                 fileStream.Close();
                 streamWriter.Close();
                 memoryStream.Close();
-                num = i + 1;
-                if(num == this.列表_字幕檔案.Items.Count) {
+                if(i == this.列表_字幕檔案.Items.Count - 1) {
                     this.狀態列_狀態訊息.Text = "副本檔案「一鍵覆寫腳本訊息與樣式」已完成。";
                 }
             }
@@ -1155,13 +1151,13 @@ namespace 字幕君 {
                 this.lvwColumnSorter = null;
                 列表_字幕內容.ListViewItemSorter = null;
                 if(列表_字幕內容.SelectedIndices.Count > 0) {
-                    for(int d = 0; d <= 列表_字幕內容.SelectedIndices.Count - 1; d++) {
-                        int num = 列表_字幕內容.SelectedIndices[d];
-                        if(num > 0 && !列表_字幕內容.SelectedIndices.Contains(num - 1)) {
-                            ListViewItem item = 列表_字幕內容.Items[num];
-                            列表_字幕內容.Items.RemoveAt(num);
-                            列表_字幕內容.Items.Insert(num - 1, item);
-                            列表_字幕內容.Items[num - 1].Focused = true;
+                    for(int i = 0; i <= 列表_字幕內容.SelectedIndices.Count - 1; i++) {
+                        int 索引 = 列表_字幕內容.SelectedIndices[i];
+                        if(索引 > 0 && !列表_字幕內容.SelectedIndices.Contains(索引 - 1)) {
+                            ListViewItem item = 列表_字幕內容.Items[索引];
+                            列表_字幕內容.Items.RemoveAt(索引);
+                            列表_字幕內容.Items.Insert(索引 - 1, item);
+                            列表_字幕內容.Items[索引 - 1].Focused = true;
                         }
                     }
                 }
@@ -1177,19 +1173,19 @@ namespace 字幕君 {
                 列表_字幕內容.ListViewItemSorter = null;
                 if(列表_字幕內容.SelectedIndices.Count > 0) {
                     for(int i = 列表_字幕內容.SelectedIndices.Count - 1; i >= 0; i--) {
-                        int num2 = 列表_字幕內容.SelectedIndices[i];
-                        if(num2 < 列表_字幕內容.Items.Count - 1 && !列表_字幕內容.SelectedIndices.Contains(num2 + 1)) {
-                            ListViewItem item = 列表_字幕內容.Items[num2];
-                            列表_字幕內容.Items.RemoveAt(num2);
-                            列表_字幕內容.Items.Insert(num2 + 1, item);
-                            列表_字幕內容.Items[num2 + 1].Focused = true;
+                        int 索引 = 列表_字幕內容.SelectedIndices[i];
+                        if(索引 < 列表_字幕內容.Items.Count - 1 && !列表_字幕內容.SelectedIndices.Contains(索引 + 1)) {
+                            ListViewItem item = 列表_字幕內容.Items[索引];
+                            列表_字幕內容.Items.RemoveAt(索引);
+                            列表_字幕內容.Items.Insert(索引 + 1, item);
+                            列表_字幕內容.Items[索引 + 1].Focused = true;
                         }
                     }
                 }
                 lvwColumnSorter = new 排序();
                 列表_字幕內容.ListViewItemSorter = lvwColumnSorter;
-            } catch(Exception e2) {
-                MessageBox.Show(e2.Message, "錯誤訊息");
+            } catch(Exception ex) {
+                MessageBox.Show(ex.Message, "錯誤訊息");
             }
         }
         private void 標籤_修改樣式按鈕_Click(object sender, EventArgs e) {
@@ -1217,30 +1213,30 @@ namespace 字幕君 {
             if(!平移時間格式比對(文字_平移時間.Text)) {
                 return;
             }
-            string text = 文字_平移時間.Text;
-            string command = 列表_字幕內容.SelectedItems[0].SubItems[3].Text;
-            string text2 = 比對時間差距(text, command);
-            if(DateTime.Parse(text) < DateTime.Parse(command)) {
-                事件_平移時間(text2, "<");
-            } else if(DateTime.Parse(text) > DateTime.Parse(command)) {
-                事件_平移時間(text2, ">");
+            string 平移時間 = 文字_平移時間.Text;
+            string 開始時間 = 列表_字幕內容.SelectedItems[0].SubItems[3].Text;
+            string 時間差距 = 比對時間差距(平移時間, 開始時間);
+            if(DateTime.Parse(平移時間) < DateTime.Parse(開始時間)) {
+                事件_平移時間(時間差距, "<");
+            } else if(DateTime.Parse(平移時間) > DateTime.Parse(開始時間)) {
+                事件_平移時間(時間差距, ">");
             }
             this.狀態列_狀態訊息.Text = "已平移時間。";
         }
         private void 事件_平移時間(string 時間差距, string 時間方向) {
             try {
                 for(int i = 0; i <= 列表_字幕內容.SelectedIndices.Count - 1; i++) {
-                    DateTime dateTime = DateTime.Parse(列表_字幕內容.SelectedItems[i].SubItems[3].Text);
-                    DateTime dateTime2 = DateTime.Parse(列表_字幕內容.SelectedItems[i].SubItems[4].Text);
+                    DateTime 開始時間 = DateTime.Parse(列表_字幕內容.SelectedItems[i].SubItems[3].Text);
+                    DateTime 結束時間 = DateTime.Parse(列表_字幕內容.SelectedItems[i].SubItems[4].Text);
                     if(時間方向 == "<") {
-                        dateTime = dateTime.Add(-TimeSpan.Parse(時間差距));
-                        dateTime2 = dateTime2.Add(-TimeSpan.Parse(時間差距));
+                        開始時間 = 開始時間.Add(-TimeSpan.Parse(時間差距));
+                        結束時間 = 結束時間.Add(-TimeSpan.Parse(時間差距));
                     } else {
-                        dateTime = dateTime.Add(TimeSpan.Parse(時間差距));
-                        dateTime2 = dateTime2.Add(TimeSpan.Parse(時間差距));
+                        開始時間 = 開始時間.Add(TimeSpan.Parse(時間差距));
+                        結束時間 = 結束時間.Add(TimeSpan.Parse(時間差距));
                     }
-                    列表_字幕內容.SelectedItems[i].SubItems[3].Text = dateTime.ToString("H:mm:ss.ff");
-                    列表_字幕內容.SelectedItems[i].SubItems[4].Text = dateTime2.ToString("H:mm:ss.ff");
+                    列表_字幕內容.SelectedItems[i].SubItems[3].Text = 開始時間.ToString("H:mm:ss.ff");
+                    列表_字幕內容.SelectedItems[i].SubItems[4].Text = 結束時間.ToString("H:mm:ss.ff");
                 }
             } catch {
                 列表_字幕內容.Refresh();
@@ -1248,14 +1244,14 @@ namespace 字幕君 {
         }
         private string 比對時間差距(string 平移時間, string 列表時間) {
             try {
-                DateTime dateTime = DateTime.Parse(平移時間);
-                DateTime dateTime2 = DateTime.Parse(列表時間);
+                DateTime 平移時刻 = DateTime.Parse(平移時間);
+                DateTime 列表時刻 = DateTime.Parse(列表時間);
                 string result;
-                if(dateTime < dateTime2) {
-                    TimeSpan timeSpan = new TimeSpan(dateTime2.Ticks - dateTime.Ticks);
+                if(平移時刻 < 列表時刻) {
+                    TimeSpan timeSpan = new TimeSpan(列表時刻.Ticks - 平移時刻.Ticks);
                     result = $"{timeSpan.Hours}:{timeSpan.Minutes}:{timeSpan.Seconds}.{timeSpan.Milliseconds:D3}";
                 } else {
-                    TimeSpan timeSpan = new TimeSpan(dateTime.Ticks - dateTime2.Ticks);
+                    TimeSpan timeSpan = new TimeSpan(平移時刻.Ticks - 列表時刻.Ticks);
                     result = $"{timeSpan.Hours}:{timeSpan.Minutes}:{timeSpan.Seconds}.{timeSpan.Milliseconds:D3}";
                 }
                 return result;
@@ -1265,27 +1261,27 @@ namespace 字幕君 {
         }
         private bool 平移時間格式比對(string strDate) {
             try {
-                string[] array = strDate.Split(new char[] {
+                string[] 時間欄位 = strDate.Split(new char[] {
                     ':',
                     '.'
                 });
-                if(array.Length != 4) {
+                if(時間欄位.Length != 4) {
                     MessageBox.Show("似乎不是正確的時間格式，請檢查一下要平移的時間格式！\r\n正確的時間格式：00:00:00.00", "提示訊息");
                     return false;
                 }
-                if(!int.TryParse(array[0], out _)) {
+                if(!int.TryParse(時間欄位[0], out _)) {
                     MessageBox.Show("小時分析有誤，請檢查平移時間格式。", "提示訊息");
                     return false;
                 }
-                if(!int.TryParse(array[1], out _)) {
+                if(!int.TryParse(時間欄位[1], out _)) {
                     MessageBox.Show("分鐘分析有誤，請檢查平移時間格式。", "提示訊息");
                     return false;
                 }
-                if(!int.TryParse(array[2], out _)) {
+                if(!int.TryParse(時間欄位[2], out _)) {
                     MessageBox.Show("秒數分析有誤，請檢查平移時間格式。", "提示訊息");
                     return false;
                 }
-                if(!int.TryParse(array[3], out _)) {
+                if(!int.TryParse(時間欄位[3], out _)) {
                     MessageBox.Show("毫秒分析有誤，請檢查平移時間格式。", "提示訊息");
                     return false;
                 }
@@ -1295,8 +1291,8 @@ namespace 字幕君 {
             }
         }
         private void 選單_偏好設定_Click(object sender, EventArgs e) {
-            表單_偏好設定 form = new 表單_偏好設定();
-            form.ShowDialog();
+            表單_偏好設定 偏好設定 = new 表單_偏好設定();
+            偏好設定.ShowDialog();
         }
         private void 選單_設定_保持最上層_Click(object sender, EventArgs e) {
             if(!Settings.Default.設定_保持最上層) {
@@ -1319,61 +1315,60 @@ namespace 字幕君 {
         }
         public bool 搜尋關鍵字(string 關鍵字, string 檔案路徑) {
             StreamReader streamReader = File.OpenText(檔案路徑);
-            string text = streamReader.ReadToEnd();
+            string 內容 = streamReader.ReadToEnd();
             streamReader.Close();
-            foreach(string text2 in text.Split(new char[] {
+            foreach(string 整行文字 in 內容.Split(new char[] {
                 '\r',
                 '\n'
             })) {
-                if(text2.IndexOf(關鍵字) != -1) {
+                if(整行文字.IndexOf(關鍵字) != -1) {
                     return true;
                 }
             }
             return false;
         }
         public void 執行替換處理() {
-            DateTime now = DateTime.Now;
-            TimeSpan timeSpan = new TimeSpan(now.Ticks);
-            表單_偏好設定 form = new 表單_偏好設定();
+            TimeSpan 開始時間 = new TimeSpan(DateTime.Now.Ticks);
+            表單_偏好設定 偏好設定 = new 表單_偏好設定();
             this.列表_字典檔案.SelectedIndices.Clear();
             for(int i = 0; i <= 列表_字典檔案.Items.Count - 1; i++) {
-                string text = 列表_字典檔案.Items[i].SubItems[1].Text;
-                string text2 = 列表_字典檔案.Items[i].SubItems[2].Text;
+                string 原文字 = 列表_字典檔案.Items[i].SubItems[1].Text;
+                string 新文字 = 列表_字典檔案.Items[i].SubItems[2].Text;
                 for(int j = 0; j <= 列表_字幕檔案.Items.Count - 1; j++) {
-                    string text3 = Settings.Default.設定_暫存資料夾 + @"\" + 列表_字幕檔案.Items[j].SubItems[2].Text;
-                    if(!檔案處理.判斷字幕檔案是否存在(text3)) {
+                    string 副本檔案 = Settings.Default.設定_暫存資料夾 + @"\" + 列表_字幕檔案.Items[j].SubItems[2].Text;
+                    if(!檔案處理.判斷字幕檔案是否存在(副本檔案)) {
                         MessageBox.Show("副本檔案不存在：\r\n" + this.列表_字幕檔案.Items[j].SubItems[2].Text + "\r\n執行中斷。", "提示訊息");
                         return;
                     }
-                    if(this.搜尋關鍵字(text, text3)) {
-                        StreamReader streamReader = new StreamReader(text3, Encoding.UTF8);
+                    if(this.搜尋關鍵字(原文字, 副本檔案)) {
+                        StreamReader streamReader = new StreamReader(副本檔案, Encoding.UTF8);
                         MemoryStream memoryStream = new MemoryStream();
                         StreamWriter streamWriter = new StreamWriter(memoryStream, Encoding.UTF8);
                         while(!streamReader.EndOfStream) {
-                            string text4 = streamReader.ReadLine();
-                            text4 = text4.TrimEnd(new char[0]);
-                            if(text4.IndexOf(",0000,0000,0000,") != -1) {
-                                text4 = text4.Replace(",0000,0000,0000,", ",0,0,0,");
+                            string 整行文字 = streamReader.ReadLine();
+                            整行文字 = 整行文字.TrimEnd();
+                            if(整行文字.IndexOf(",0000,0000,0000,") != -1) {
+                                整行文字 = 整行文字.Replace(",0000,0000,0000,", ",0,0,0,");
                             }
-                            if(text4 != null && text4.IndexOf(text) != -1) {
-                                Values values = 串連特效與字串(text4);
-                                if(values.字串數量 >= 10 && values.字串內容.IndexOf(text) != -1) {
-                                    if(!form.迴避樣式(text4)) {
-                                        text4 = text4.Replace(text, text2);
+                            if(整行文字 != null && 整行文字.IndexOf(原文字) != -1) {
+                                Values values = 串連特效與字串(整行文字);
+                                if(values.字串數量 >= 10 && values.字串內容.IndexOf(原文字) != -1) {
+                                    if(!偏好設定.迴避樣式(整行文字)) {
+                                        整行文字 = 整行文字.Replace(原文字, 新文字);
                                     }
                                 } else {
-                                    text4 = text4.Replace(text, text2);
+                                    整行文字 = 整行文字.Replace(原文字, 新文字);
                                 }
                             }
                             if(!streamReader.EndOfStream) {
-                                streamWriter.WriteLine(text4);
+                                streamWriter.WriteLine(整行文字);
                             } else {
-                                streamWriter.Write(text4);
+                                streamWriter.Write(整行文字);
                             }
                         }
                         streamWriter.Flush();
                         streamReader.Close();
-                        FileStream fileStream = File.Create(text3);
+                        FileStream fileStream = File.Create(副本檔案);
                         memoryStream.WriteTo(fileStream);
                         fileStream.Close();
                         streamWriter.Close();
@@ -1381,20 +1376,14 @@ namespace 字幕君 {
                     }
                 }
                 this.列表_字典檔案.Items[i].Selected = true;
-                int num = (int)((double)(i + 1) / (double)列表_字典檔案.Items.Count * 100.0);
-                this.狀態列_狀態訊息.Text = $"已替換完成 {num}%。";
+                int 進度 = (int)((double)(i + 1) / 列表_字典檔案.Items.Count * 100);
+                this.狀態列_狀態訊息.Text = $"已替換完成 {進度}%。";
                 Application.DoEvents();
                 this.Refresh();
                 Thread.Sleep(100);
             }
-            now = DateTime.Now;
-            TimeSpan timeSpan2 = new TimeSpan(now.Ticks);
-            TimeSpan timeSpan3 = timeSpan2.Subtract(timeSpan).Duration();
-            int hours = timeSpan3.Hours;
-            int minutes = timeSpan3.Minutes;
-            int seconds = timeSpan3.Seconds;
-            int milliseconds = timeSpan3.Milliseconds;
-            this.狀態列_狀態訊息.Text += $"\u3000此次替換一共耗費了 {hours} 小時 {minutes} 分鐘 {seconds} 秒點 {milliseconds} 毫秒。";
+            TimeSpan 耗費時間 = new TimeSpan(DateTime.Now.Ticks).Subtract(開始時間).Duration();
+            this.狀態列_狀態訊息.Text += $"\u3000此次替換一共耗費了 {耗費時間.Hours} 小時 {耗費時間.Minutes} 分鐘 {耗費時間.Seconds} 秒點 {耗費時間.Milliseconds} 毫秒。";
             this.開始替換執行緒.Abort();
         }
         private void 選單_執行_預覽內容_Click(object sender, EventArgs e) {
@@ -1407,12 +1396,10 @@ namespace 字幕君 {
             }
             this.選單_預覽內容_清除預覽內容_Click(sender, e);
             this.按鈕_預覽內容_Click(sender, e);
-            string text = Settings.Default.設定_暫存資料夾;
-            string text2 = this.列表_字幕檔案.SelectedItems[0].SubItems[2].Text;
-            string text3 = text + @"\" + text2;
-            this.預覽檔案 = text3;
-            if(檔案處理.判斷字幕檔案是否存在(text3)) {
-                字幕格式分析.讀取字幕格式(text3);
+            string 副本檔案 = Settings.Default.設定_暫存資料夾 + @"\" + this.列表_字幕檔案.SelectedItems[0].SubItems[2].Text;
+            this.預覽檔案 = 副本檔案;
+            if(檔案處理.判斷字幕檔案是否存在(副本檔案)) {
+                字幕格式分析.讀取字幕格式(副本檔案);
                 字幕格式分析.預覽內容時變色處理();
                 if(this.下拉式選單_碰撞處理.SelectedIndex == -1) {
                     this.下拉式選單_碰撞處理.SelectedIndex = 0;
@@ -1423,7 +1410,7 @@ namespace 字幕君 {
                 if(this.下拉式選單_換行方式.SelectedIndex == -1) {
                     this.下拉式選單_換行方式.SelectedIndex = 0;
                 }
-                this.狀態列_狀態訊息.Text = "您正在預覽：" + text3;
+                this.狀態列_狀態訊息.Text = "您正在預覽：" + 副本檔案;
                 return;
             }
             MessageBox.Show("字幕檔案尚未建立副本，無法提供預覽。", "提示訊息");
@@ -1437,14 +1424,14 @@ namespace 字幕君 {
                 return;
             }
             for(int i = 0; i <= 列表_字幕檔案.SelectedItems.Count - 1; i++) {
-                string sourceFileName = Settings.Default.設定_暫存資料夾 + @"\" + this.列表_字幕檔案.SelectedItems[i].SubItems[2].Text;
-                if(!檔案處理.判斷字幕檔案是否存在(sourceFileName)) {
+                string 副本檔案 = Settings.Default.設定_暫存資料夾 + @"\" + this.列表_字幕檔案.SelectedItems[i].SubItems[2].Text;
+                if(!檔案處理.判斷字幕檔案是否存在(副本檔案)) {
                     continue;
                 }
-                string text = this.列表_字幕檔案.SelectedItems[i].SubItems[1].Text + @"\" + this.列表_字幕檔案.SelectedItems[i].SubItems[2].Text;
-                File.Copy(sourceFileName, text, true);
-                File.Delete(sourceFileName);
-                this.狀態列_狀態訊息.Text = "您覆蓋了：" + text;
+                string 原始檔案 = this.列表_字幕檔案.SelectedItems[i].SubItems[1].Text + @"\" + this.列表_字幕檔案.SelectedItems[i].SubItems[2].Text;
+                File.Copy(副本檔案, 原始檔案, true);
+                File.Delete(副本檔案);
+                this.狀態列_狀態訊息.Text = "您覆蓋了：" + 原始檔案;
             }
         }
         private void 選單_執行_覆蓋原始檔_覆蓋全部字幕檔案_Click(object sender, EventArgs e) {
@@ -1452,14 +1439,14 @@ namespace 字幕君 {
                 return;
             }
             for(int i = 0; i <= 列表_字幕檔案.Items.Count - 1; i++) {
-                string sourceFileName = Settings.Default.設定_暫存資料夾 + @"\" + 列表_字幕檔案.Items[i].SubItems[2].Text;
-                if(!檔案處理.判斷字幕檔案是否存在(sourceFileName)) {
+                string 副本檔案 = Settings.Default.設定_暫存資料夾 + @"\" + 列表_字幕檔案.Items[i].SubItems[2].Text;
+                if(!檔案處理.判斷字幕檔案是否存在(副本檔案)) {
                     continue;
                 }
-                string text = this.列表_字幕檔案.Items[i].SubItems[1].Text + @"\" + this.列表_字幕檔案.Items[i].SubItems[2].Text;
-                File.Copy(sourceFileName, text, true);
-                File.Delete(sourceFileName);
-                this.狀態列_狀態訊息.Text = "您覆蓋了：" + text;
+                string 原始檔案 = this.列表_字幕檔案.Items[i].SubItems[1].Text + @"\" + this.列表_字幕檔案.Items[i].SubItems[2].Text;
+                File.Copy(副本檔案, 原始檔案, true);
+                File.Delete(副本檔案);
+                this.狀態列_狀態訊息.Text = "您覆蓋了：" + 原始檔案;
             }
         }
         private void 列表_檔案拖曳_DragEnter(object sender, DragEventArgs e) {
@@ -1470,14 +1457,14 @@ namespace 字幕君 {
             e.Effect = DragDropEffects.None;
         }
         public bool 列表載入狀態判斷(ListView 列表) {
-            string str = "不明";
+            string 檔案種類 = "不明";
             if(列表.Name.Equals("列表_字幕檔案")) {
-                str = "字幕";
+                檔案種類 = "字幕";
             } else if(列表.Name.Equals("列表_字典檔案")) {
-                str = "字典";
+                檔案種類 = "字典";
             }
             if(列表.Items.Count == 0) {
-                MessageBox.Show("列表尚未載入任何" + str + "檔案，請先將" + str + "檔案載入列表中，以進行編輯作業。", "提示訊息", MessageBoxButtons.OK, MessageBoxIcon.None);
+                MessageBox.Show("列表尚未載入任何" + 檔案種類 + "檔案，請先將" + 檔案種類 + "檔案載入列表中，以進行編輯作業。", "提示訊息", MessageBoxButtons.OK, MessageBoxIcon.None);
                 return false;
             }
             return true;
@@ -1500,70 +1487,68 @@ namespace 字幕君 {
                 }
             }
             for(int i = 0; i <= 列表.Items.Count - 1; i++) {
-                int num = i + 1;
-                列表.Items[i].SubItems[0].Text = num.ToString().PadLeft(3, '0');
+                列表.Items[i].SubItems[0].Text = (i + 1).ToString().PadLeft(3, '0');
             }
         }
-        public static Values 串連特效與字串(string stringReader) {
-            string[] array = stringReader.Split(new char[] {
+        public static Values 串連特效與字串(string 整行文字) {
+            string[] 欄位 = 整行文字.Split(new char[] {
                 ','
             });
-            if(array.Length < 10) {
+            if(欄位.Length < 10) {
                 return new Values {
-                    字串數量 = array.Length,
-                    字串內容 = stringReader
+                    字串數量 = 欄位.Length,
+                    字串內容 = 整行文字
                 };
             }
-            if(array.Length > 10) {
-                for(int i = 10; i < array.Length; i++) {
-                    ref string reference = ref array[9];
-                    reference += "," + array[i];
+            if(欄位.Length > 10) {
+                for(int i = 10; i < 欄位.Length; i++) {
+                    欄位[9] += "," + 欄位[i];
                 }
             }
-            array[9] = array[9].TrimStart(new char[0]);
+            欄位[9] = 欄位[9].TrimStart();
             return new Values {
-                字串數量 = array.Length,
-                字串內容 = array[9]
+                字串數量 = 欄位.Length,
+                字串內容 = 欄位[9]
             };
         }
         public string 數字轉中文小寫(string str) {
-            string[] array = Regex.Split(Regex.Replace(str, "{.*?}", ""), "[^0-9]");
-            string text = "十百千萬十百千億十百千兆";
-            foreach(string text2 in array) {
-                if(!text2.Equals(string.Empty)) {
-                    int length = text2.Length;
-                    string text3 = this.Mid(text2, length - 1, 1);
-                    int num2 = 0;
+            string[] 數字陣列 = Regex.Split(Regex.Replace(str, "{.*?}", ""), "[^0-9]");
+            string 單位 = "十百千萬十百千億十百千兆";
+            foreach(string 數字 in 數字陣列) {
+                if(!數字.Equals(string.Empty)) {
+                    int length = 數字.Length;
+                    string 中文 = this.Mid(數字, length - 1, 1);
+                    int 單位索引 = 0;
                     for(int j = length - 1; j > 0; j--) {
-                        text3 = this.Mid(text2, j - 1, 1) + this.Mid(text, num2, 1) + text3;
-                        num2++;
+                        中文 = this.Mid(數字, j - 1, 1) + this.Mid(單位, 單位索引, 1) + 中文;
+                        單位索引++;
                     }
-                    text3 = Regex.Replace(text3, "1", "一");
-                    text3 = Regex.Replace(text3, "2", "二");
-                    text3 = Regex.Replace(text3, "3", "三");
-                    text3 = Regex.Replace(text3, "4", "四");
-                    text3 = Regex.Replace(text3, "5", "五");
-                    text3 = Regex.Replace(text3, "6", "六");
-                    text3 = Regex.Replace(text3, "7", "七");
-                    text3 = Regex.Replace(text3, "8", "八");
-                    text3 = Regex.Replace(text3, "9", "九");
-                    text3 = Regex.Replace(text3, "0", "零");
-                    text3 = Regex.Replace(text3, "零十", "零");
-                    text3 = Regex.Replace(text3, "零百", "零");
-                    text3 = Regex.Replace(text3, "零千", "零");
-                    text3 = Regex.Replace(text3, "零零零", "零");
-                    text3 = Regex.Replace(text3, "零零", "零");
-                    text3 = Regex.Replace(text3, "一十零", "十");
-                    text3 = Regex.Replace(text3, "一十", "十");
-                    text3 = Regex.Replace(text3, "十零", "十");
-                    text3 = Regex.Replace(text3, "百十", "百一十");
-                    if(this.Mid(text3, text3.Length - 1, 1) == "零") {
-                        text3 = this.Mid(text3, 0, text3.Length - 1);
+                    中文 = Regex.Replace(中文, "1", "一");
+                    中文 = Regex.Replace(中文, "2", "二");
+                    中文 = Regex.Replace(中文, "3", "三");
+                    中文 = Regex.Replace(中文, "4", "四");
+                    中文 = Regex.Replace(中文, "5", "五");
+                    中文 = Regex.Replace(中文, "6", "六");
+                    中文 = Regex.Replace(中文, "7", "七");
+                    中文 = Regex.Replace(中文, "8", "八");
+                    中文 = Regex.Replace(中文, "9", "九");
+                    中文 = Regex.Replace(中文, "0", "零");
+                    中文 = Regex.Replace(中文, "零十", "零");
+                    中文 = Regex.Replace(中文, "零百", "零");
+                    中文 = Regex.Replace(中文, "零千", "零");
+                    中文 = Regex.Replace(中文, "零零零", "零");
+                    中文 = Regex.Replace(中文, "零零", "零");
+                    中文 = Regex.Replace(中文, "一十零", "十");
+                    中文 = Regex.Replace(中文, "一十", "十");
+                    中文 = Regex.Replace(中文, "十零", "十");
+                    中文 = Regex.Replace(中文, "百十", "百一十");
+                    if(this.Mid(中文, 中文.Length - 1, 1) == "零") {
+                        中文 = this.Mid(中文, 0, 中文.Length - 1);
                     }
-                    if(text3.Equals(string.Empty)) {
-                        text3 = "零";
+                    if(中文.Equals(string.Empty)) {
+                        中文 = "零";
                     }
-                    str = Regex.Replace(str, "(?<![0-9])" + text2 + "(?![0-9])(?![^{]*})", text3);
+                    str = Regex.Replace(str, "(?<![0-9])" + 數字 + "(?![0-9])(?![^{]*})", 中文);
                 }
             }
             return str;
@@ -1572,8 +1557,8 @@ namespace 字幕君 {
             return param.Substring(startIndex, length);
         }
         private void 選單_關於_Click(object sender, EventArgs e) {
-            表單_關於 form = new 表單_關於();
-            form.ShowDialog();
+            表單_關於 關於 = new 表單_關於();
+            關於.ShowDialog();
         }
         private void 主表單_Resize(object sender, EventArgs e) {
             if(WindowState == FormWindowState.Normal) {

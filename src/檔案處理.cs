@@ -133,31 +133,27 @@ namespace 字幕君
         //取得檔案所在資料夾
         public static string 取得檔案路徑(string path)
         {
-            var 檔案所在資料夾 = System.IO.Path.GetDirectoryName(path);
-            return 檔案所在資料夾;
+            return Path.GetDirectoryName(path);
         }
         //取得檔案名稱
         public static string 取得檔案名稱(string name)
         {
-            var 取得檔案名稱 = Path.GetFileName(name);
-            return 取得檔案名稱;
+            return Path.GetFileName(name);
         }
         //取得檔案副檔名
         public static string 取得副檔名(string name)
         {
-            var 取得檔案副檔名 = Path.GetExtension(name);
-            return 取得檔案副檔名;
+            return Path.GetExtension(name);
         }
         //取得檔案完整路徑
-        public static string 取得檔案完整路徑(string fullPpath)
+        public static string 取得檔案完整路徑(string fullPath)
         {
-            var 取得檔案完整路徑 = Path.GetFullPath(fullPpath);
-            return 取得檔案完整路徑;
+            return Path.GetFullPath(fullPath);
         }
         //讀取檔案內容
-        public static string 讀取檔案(string fullPpath)
+        public static string 讀取檔案(string fullPath)
         {
-            var 讀取檔案內容 = File.OpenText(fullPpath);
+            var 讀取檔案內容 = File.OpenText(fullPath);
             var 文字 = 讀取檔案內容.ReadToEnd();
             讀取檔案內容.Close();
             return 文字;
