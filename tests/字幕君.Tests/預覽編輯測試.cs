@@ -157,6 +157,7 @@ namespace 字幕君.Tests
             主視窗.文字_腳本標題.Text = "共同標題";
             主視窗.文字_腳本樣式.Text = "Default,Arial,70,&H00FFFFFF,&H000000FF,&H00000000,&H00000000,0,0,0,0,100,100,0,0,1,2,2,2,10,10,10,1";
             Assert.Empty(程式.對話(() => 程式.點選(主視窗, "選單_預覽內容_一鍵覆寫腳本訊息與樣式")).Skip(1));
+            Assert.Equal("副本檔案「一鍵覆寫腳本訊息與樣式」已完成。", 主視窗.狀態列_狀態訊息.Text);
             foreach (string 副本 in new[] { 甲, 乙 })
             {
                 string 內容 = File.ReadAllText(副本);
